@@ -1,0 +1,311 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Built-in character data with no methods. Every value except face1 comes from the initializers
+/// below.
+/// </summary>
+public class HokkaidoSikaDeer : MonoBehaviour
+{
+	/// <summary>
+	/// NonSerialized fields are not saved with the scene or prefab, so the values here are what
+	/// every instance starts with.
+	/// </summary>
+	[NonSerialized]
+	public string playerNameJ = "エゾシカ";
+
+	[NonSerialized]
+	public string playerName = "Hokkaido Sika Deer";
+
+	[NonSerialized]
+	public bool defaultPlayer = true;
+
+	[NonSerialized]
+	public int sex = 3;
+
+	/// <summary>
+	/// Declared before looks, unlike the other characters. These initializers are constants that do
+	/// not depend on each other, so the order changes no value.
+	/// </summary>
+	[NonSerialized]
+	public string kamiIro = "brown";
+
+	[NonSerialized]
+	public int looks = 60;
+
+	[NonSerialized]
+	public int hair = 1;
+
+	/// <summary>
+	/// The only field Unity serializes. Set it in the scene or prefab, or it stays null.
+	/// </summary>
+	public Texture2D face1;
+
+	[NonSerialized]
+	public Texture2D face2;
+
+	[NonSerialized]
+	public Texture2D face3;
+
+	[NonSerialized]
+	public Texture2D face4;
+
+	[NonSerialized]
+	public Texture2D face5;
+
+	[NonSerialized]
+	public string playerBem = "";
+
+	[NonSerialized]
+	public string voice1 = "";
+
+	[NonSerialized]
+	public string voice2 = "";
+
+	[NonSerialized]
+	public string voice3 = "";
+
+	[NonSerialized]
+	public string voice4 = "";
+
+	[NonSerialized]
+	public string voice5 = "";
+
+	[NonSerialized]
+	public string voice6 = "";
+
+	[NonSerialized]
+	public string voice7 = "";
+
+	[NonSerialized]
+	public string voice8 = "";
+
+	[NonSerialized]
+	public string voice9 = "";
+
+	[NonSerialized]
+	public string voice10 = "";
+
+	[NonSerialized]
+	public int kata = 3;
+
+	[NonSerialized]
+	public int mamori = 6;
+
+	[NonSerialized]
+	public int speed = 7;
+
+	[NonSerialized]
+	public int power = 1;
+
+	[NonSerialized]
+	public int daRitsu = 2;
+
+	[NonSerialized]
+	public int kikiUde = 2;
+
+	[NonSerialized]
+	public int kyuSoku = 6;
+
+	[NonSerialized]
+	public int control = 1;
+	//各変化球の有無
+	[NonSerialized]
+	public bool tousyu;
+
+	[NonSerialized]
+	public bool slider1;
+
+	[NonSerialized]
+	public bool slider2;
+
+	[NonSerialized]
+	public bool curve1;
+
+	[NonSerialized]
+	public bool curve2;
+
+	[NonSerialized]
+	public bool fork1;
+
+	[NonSerialized]
+	public bool fork2;
+
+	[NonSerialized]
+	public bool sinker1;
+
+	[NonSerialized]
+	public bool sinker2;
+
+	[NonSerialized]
+	public bool shoot1;
+
+	[NonSerialized]
+	public bool shoot2;
+
+	/// <summary>
+	/// bunt and daisou are the only true flags in this group; the rest start false.
+	/// </summary>
+	[NonSerialized]
+	public bool bunt = true;
+
+	[NonSerialized]
+	public bool daida;
+
+	[NonSerialized]
+	public bool daisou = true;
+
+	[NonSerialized]
+	public bool misutaJ;
+
+	[NonSerialized]
+	public bool tobipara;
+
+	[NonSerialized]
+	public string yobiSensyuString1 = "";
+
+	[NonSerialized]
+	public string yobiSensyuString2 = "";
+
+	[NonSerialized]
+	public string yobiSensyuString3 = "";
+
+	[NonSerialized]
+	public string yobiSensyuString4 = "";
+
+	[NonSerialized]
+	public string yobiSensyuString5 = "";
+
+	[NonSerialized]
+	public string yobiSensyuString6 = "";
+
+	[NonSerialized]
+	public string yobiSensyuString7 = "";
+
+	[NonSerialized]
+	public string yobiSensyuString8 = "";
+
+	[NonSerialized]
+	public string yobiSensyuString9 = "";
+
+	[NonSerialized]
+	public string yobiSensyuString10 = "";
+
+	/// <summary>
+	/// Set to 1 here even though it sits among the spare slots, which start empty, zero, false or
+	/// null.
+	/// </summary>
+	[NonSerialized]
+	public int taiRyoku = 1;
+
+	[NonSerialized]
+	public int yobiSensyuInt1 = 0;
+
+	[NonSerialized]
+	public int yobiSensyuInt2 = 0;
+
+	[NonSerialized]
+	public int yobiSensyuInt3 = 0;
+
+	[NonSerialized]
+	public int yobiSensyuInt4 = 0;
+
+	[NonSerialized]
+	public int yobiSensyuInt5 = 0;
+
+	[NonSerialized]
+	public int yobiSensyuInt6 = 0;
+
+	[NonSerialized]
+	public int yobiSensyuInt7 = 0;
+
+	[NonSerialized]
+	public int yobiSensyuInt8;
+
+	[NonSerialized]
+	public int yobiSensyuInt9 = 0;
+
+	/// <summary>
+	/// Starts at 0 without an initializer, the same as the explicitly zeroed slots.
+	/// </summary>
+	[NonSerialized]
+	public int yobiSensyuInt10;
+
+	[NonSerialized]
+	public bool yobiSensyuBool1;
+
+	[NonSerialized]
+	public bool yobiSensyuBool2;
+
+	[NonSerialized]
+	public bool yobiSensyuBool3;
+
+	[NonSerialized]
+	public bool yobiSensyuBool4;
+
+	[NonSerialized]
+	public bool yobiSensyuBool5;
+
+	[NonSerialized]
+	public bool yobiSensyuBool6;
+
+	[NonSerialized]
+	public bool yobiSensyuBool7;
+
+	[NonSerialized]
+	public bool yobiSensyuBool8;
+
+	[NonSerialized]
+	public bool yobiSensyuBool9;
+
+	[NonSerialized]
+	public bool yobiSensyuBool10;
+
+	/// <summary>
+	/// Spare images start null and cannot be set in the Inspector.
+	/// </summary>
+	[NonSerialized]
+	public Texture2D yobiSensyuImage1;
+
+	[NonSerialized]
+	public Texture2D yobiSensyuImage2;
+
+	[NonSerialized]
+	public Texture2D yobiSensyuImage3;
+
+	[NonSerialized]
+	public Texture2D yobiSensyuImage4;
+
+	[NonSerialized]
+	public Texture2D yobiSensyuImage5;
+
+	[NonSerialized]
+	public AudioClip audioClip1;
+
+	[NonSerialized]
+	public AudioClip audioClip2;
+
+	[NonSerialized]
+	public AudioClip audioClip3;
+
+	[NonSerialized]
+	public AudioClip audioClip4;
+
+	[NonSerialized]
+	public AudioClip audioClip5;
+
+	[NonSerialized]
+	public AudioClip audioClip6;
+
+	[NonSerialized]
+	public AudioClip audioClip7;
+
+	[NonSerialized]
+	public AudioClip audioClip8;
+
+	[NonSerialized]
+	public AudioClip audioClip9;
+
+	[NonSerialized]
+	public AudioClip audioClip10;
+}

@@ -1,0 +1,1244 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Ookii.Dialogs;
+
+using UnityEngine.Networking;
+using System;
+
+public partial class ZentaiController : MonoBehaviour
+{
+    void BattingIdou()
+    {
+        // The per-at-bat flags are cleared before any scene load below. kakuteiRui4 is cleared
+        // here every time, while first to third are cleared only after three outs.
+        kensei1 = false;
+        kensei2 = false;
+        kensei3 = false;//2021_4_6。
+
+        tourui1 = false;
+        tourui2 = false;
+        tourui3 = false;
+
+        touruiMiokuriKaraburi = false;
+        bunt = false;
+
+        dakyuPattern = 0;
+        kakuteiRui4 = 0;//2021_8_7。
+
+
+        // On a third out the count and all occupied bases are wiped for the next half-inning.
+        if (hontouHa3out == true)
+        {
+            outCount = 0;//2021_6_5。
+
+            kakuteiRui1 = 0;
+            kakuteiRui2 = 0;
+            kakuteiRui3 = 0;
+
+            kakuteiRui4 = 0;//2021_8_7。
+        }
+
+
+
+        // No scene change once VsController.gameAndSet is true. In that case this method only
+        // clears state.
+        if (VsController.gameAndSet == false)
+        {
+            // debugMode sends the game to "Batting", skipping "Toukyu".
+            if (debugMode == true)
+            {
+                SceneManager.LoadScene("Batting");
+            }
+            else
+            {
+                SceneManager.LoadScene("Toukyu");
+            }
+        }
+    }
+
+
+
+    IEnumerator LoadSceneAsyncToukyu(string sceneName)
+    {
+        // Yields once per frame until the scene load reports isDone. Anything after the loop runs
+        // only after the switch.
+        AsyncOperation asyncLoad = SceneManager.LoadSceneAsync(sceneName);
+        while (!asyncLoad.isDone)
+        {
+            yield return null;
+        }
+    }
+
+
+
+    void RunnerReset()
+    {
+        Debug.Log("確定塁等はリセットされた。");//2021_1_7。
+
+        // runnerResetOK is raised before the clearing below, so it is already true while the
+        // fields are being reset.
+        runnerResetOK = true;//2021_6_1。
+
+
+        //確定塁等はリセットされた。
+        kakuteiRui1 = 0;
+        Debug.Log("どこでkakuteiRui1 = 0になっているのか。110。");
+
+        kakuteiRui2 = 0;
+        Debug.Log("どこでkakuteiRui2 = 0になっているのか。19。");
+
+        kakuteiRui3 = 0;
+        Debug.Log("どこでkakuteiRui3 = 0になっているのか。125。");
+
+        kakuteiRui4 = 0;
+
+
+        dare1RuiNiMukatta = 0;
+        dare1RuiNiMukattaAfter = 0;
+
+        dare2RuiNiMukatta = 0;
+        dare2RuiNiMukattaAfter = 0;
+
+        dare3RuiNiMukatta = 0;
+        Debug.Log("どこでdare3RuiNiMukatta = 0になっているのか。6。");
+        dare3RuiNiMukattaAfter = 0;
+
+        dare4RuiNiMukatta = 0;
+        dare4RuiNiMukattaAfter = 0;
+
+
+        // All nine runners are parked off-field at x = -2700, stacked 150 apart from y = 600 for
+        // runner1 down to y = -600 for runner9.
+        runner1.transform.localPosition = new Vector3(-2700, 600, 0);//2021_7_29。
+
+        runner2.transform.localPosition = new Vector3(-2700, 450, 0);
+
+        runner3.transform.localPosition = new Vector3(-2700, 300, 0);
+
+        runner4.transform.localPosition = new Vector3(-2700, 150, 0);
+
+        runner5.transform.localPosition = new Vector3(-2700, 0, 0);
+
+        runner6.transform.localPosition = new Vector3(-2700, -150, 0);
+
+        runner7.transform.localPosition = new Vector3(-2700, -300, 0);
+
+        runner8.transform.localPosition = new Vector3(-2700, -450, 0);
+
+        runner9.transform.localPosition = new Vector3(-2700, -600, 0);
+
+
+
+        // 25 is the parked value, set for every runner together with the position above.
+        runner1.baseCounter = 25;
+        runner2.baseCounter = 25;//2021_7_27。
+        runner3.baseCounter = 25;
+        runner4.baseCounter = 25;
+        runner5.baseCounter = 25;
+        runner6.baseCounter = 25;
+        runner7.baseCounter = 25;
+        runner8.baseCounter = 25;
+        runner9.baseCounter = 25;
+
+
+
+        // jyoukyouRui0 to 4 all go to 0, so a later pickoff or steal starts from a clean state.
+        jyoukyouRui0 = 0;//2021_3_8
+        jyoukyouRui1 = 0;
+        jyoukyouRui2 = 0;
+        jyoukyouRui3 = 0;
+        jyoukyouRui4 = 0;
+
+
+        // outCount is cleared only after three outs. Otherwise it carries across this reset.
+        if (hontouHa3out == true)
+        {
+            outCount = 0;
+        }
+
+        Debug.Log("なぜ、位置が違う？12。" + runner1.transform.localPosition.ToString());
+    }
+
+
+
+    void KenseiYobidashiTousyu()
+    {
+        // kenseiKaisuu only grows here, and nothing in this code resets it.
+        kenseiKaisuu++;
+        Debug.Log("牽制回数が加算された。" + this.name + "、" + kenseiKaisuu.ToString());//2021_11_22。
+
+        yasyu8.Kensei();//2021_9_10。
+
+        // dai1Hantei is forced to "fair" on every pickoff call. ShingouMachiOut needs exactly this
+        // value before it can record an out.
+        dai1Hantei = "fair";//2021_5_29。
+
+
+        // For each occupied base, the runner's number is copied into the After field of the next
+        // base, and that base's jyoukyouRui is set to 3. For example, kakuteiRui2 = 4 gives
+        // dare3RuiNiMukattaAfter = 4 and jyoukyouRui2 = 3.
+        if (kakuteiRui1 != 0)
+        {
+            dare2RuiNiMukattaAfter = kakuteiRui1;
+            jyoukyouRui1 = 3;
+        }
+
+        if (kakuteiRui2 != 0)
+        {
+            dare3RuiNiMukattaAfter = kakuteiRui2;
+            jyoukyouRui2 = 3;
+            Debug.Log("どこでjyoukyouRui2 = 3になっているのか。1。");
+        }
+
+        if (kakuteiRui3 != 0)
+        {
+            dare4RuiNiMukattaAfter = kakuteiRui3;
+            jyoukyouRui3 = 3;
+        }
+
+        // jyoukyouRui0 becomes 3 even with the bases empty, unlike the per-base values above.
+        jyoukyouRui0 = 3;
+    }
+
+
+
+    void KenseiYobidashiRunner1st()
+    {
+        Debug.Log("ランナーにリード位置から帰塁するように合図を出す部分は、実行されている。1。kakuteiRui1～3。" + kakuteiRui1.ToString() + "、" + kakuteiRui2.ToString() + "、" + kakuteiRui3.ToString());//2021_1_5。
+
+
+
+        // kakuteiRui1 holds a batting-order number from 1 to 9, with 0 meaning empty. Any other
+        // value moves no runner.
+        if (kakuteiRui1 == 1)
+        {
+            // The return values step by 4 per base: 2 for first, 6 for second, 10 for third. The
+            // advance values in Tourui1Runner, Tourui2Runner and Tourui3Runner are these plus 2,
+            // giving 4, 8 and 12.
+            runner1.baseCounter = 2;
+        }
+        else if (kakuteiRui1 == 2)
+        {
+            runner2.baseCounter = 2;
+        }
+        else if (kakuteiRui1 == 3)
+        {
+            runner3.baseCounter = 2;
+        }
+        else if (kakuteiRui1 == 4)
+        {
+            runner4.baseCounter = 2;
+        }
+        else if (kakuteiRui1 == 5)
+        {
+            runner5.baseCounter = 2;
+        }
+        else if (kakuteiRui1 == 6)
+        {
+            runner6.baseCounter = 2;
+        }
+        else if (kakuteiRui1 == 7)
+        {
+            runner7.baseCounter = 2;
+        }
+        else if (kakuteiRui1 == 8)
+        {
+            runner8.baseCounter = 2;
+        }
+        else if (kakuteiRui1 == 9)
+        {
+            runner9.baseCounter = 2;
+
+        }
+    }
+
+
+
+    void KenseiYobidashiRunner2nd()
+    {
+        Debug.Log("ランナーにリード位置から帰塁するように合図を出す部分は、実行されている。2。kakuteiRui1～3。" + kakuteiRui1.ToString() + "、" + kakuteiRui2.ToString() + "、" + kakuteiRui3.ToString());//2021_1_5。
+
+
+        // Same mapping as KenseiYobidashiRunner1st, read from kakuteiRui2 and sending the chosen
+        // runner to 6.
+        if (kakuteiRui2 == 1)
+        {
+            runner1.baseCounter = 6;
+
+            Debug.Log("ランナー1にリード位置から2塁に帰塁するように合図を出す部分は、実行されている。");
+        }
+        else if (kakuteiRui2 == 2)
+        {
+            runner2.baseCounter = 6;
+        }
+        else if (kakuteiRui2 == 3)
+        {
+            runner3.baseCounter = 6;
+        }
+        else if (kakuteiRui2 == 4)
+        {
+            runner4.baseCounter = 6;
+        }
+        else if (kakuteiRui2 == 5)
+        {
+            runner5.baseCounter = 6;
+        }
+        else if (kakuteiRui2 == 6)
+        {
+            runner6.baseCounter = 6;
+        }
+        else if (kakuteiRui2 == 7)
+        {
+            runner7.baseCounter = 6;
+        }
+        else if (kakuteiRui2 == 8)
+        {
+            runner8.baseCounter = 6;
+        }
+        else if (kakuteiRui2 == 9)
+        {
+            runner9.baseCounter = 6;
+
+        }
+    }
+
+
+
+    void KenseiYobidashiRunner3rd()
+    {
+        Debug.Log("ランナーにリード位置から帰塁するように合図を出す部分は、実行されている。3。");
+
+
+        // Same mapping, read from kakuteiRui3 and sending the chosen runner to 10.
+        if (kakuteiRui3 == 1)
+        {
+            runner1.baseCounter = 10;
+        }
+        else if (kakuteiRui3 == 2)
+        {
+            runner2.baseCounter = 10;
+        }
+        else if (kakuteiRui3 == 3)
+        {
+            runner3.baseCounter = 10;
+        }
+        else if (kakuteiRui3 == 4)
+        {
+            runner4.baseCounter = 10;
+        }
+        else if (kakuteiRui3 == 5)
+        {
+            runner5.baseCounter = 10;
+        }
+        else if (kakuteiRui3 == 6)
+        {
+            runner6.baseCounter = 10;
+        }
+        else if (kakuteiRui3 == 7)
+        {
+            runner7.baseCounter = 10;
+        }
+        else if (kakuteiRui3 == 8)
+        {
+            runner8.baseCounter = 10;
+        }
+        else if (kakuteiRui3 == 9)
+        {
+            runner9.baseCounter = 10;
+
+        }
+
+
+    }
+
+
+
+    void TouruiHosyu()
+    {
+        // Throwing is skipped while any of kensei1, kensei2 or kensei3 is set. All the steal and
+        // stop methods below use the same guard.
+        if (kensei1 == false && kensei2 == false && kensei3 == false)
+        {
+
+            yasyu9.Kensei();
+        }
+    }
+
+
+
+    void Tourui1Runner()
+    {
+        // Only when no pickoff flag is set. The runner on first becomes the one heading to second
+        // in both dare2 fields. Its runNcounter is set to 2 and its baseCounter to the advance
+        // value 4.
+        if (kensei1 == false && kensei2 == false && kensei3 == false)
+
+        {
+            if (kakuteiRui1 == 1)
+            {
+                dare2RuiNiMukatta = 1;
+                dare2RuiNiMukattaAfter = 1;
+
+                jyoukyouRui1 = 2;
+
+
+                // runNcounter takes the target base number, so 2 here, 3 for second-to-third and 4
+                // for home.
+                run1counter = 2;
+                runner1.baseCounter = 4;
+            }
+            else if (kakuteiRui1 == 2)
+            {
+                dare2RuiNiMukatta = 2;
+                dare2RuiNiMukattaAfter = 2;
+
+                jyoukyouRui1 = 2;
+
+
+                run2counter = 2;
+                runner2.baseCounter = 4;//2021_5_3
+                Debug.Log("どこでrunner2.baseCounter = 4に？1。");
+            }
+            else if (kakuteiRui1 == 3)
+            {
+                dare2RuiNiMukatta = 3;
+                dare2RuiNiMukattaAfter = 3;
+
+                jyoukyouRui1 = 2;
+
+
+                run3counter = 2;
+                runner3.baseCounter = 4;//2021_5_3
+            }
+            else if (kakuteiRui1 == 4)
+            {
+                dare2RuiNiMukatta = 4;
+                dare2RuiNiMukattaAfter = 4;
+
+                jyoukyouRui1 = 2;
+
+
+                run4counter = 2;
+                runner4.baseCounter = 4;//2021_5_3
+            }
+            else if (kakuteiRui1 == 5)
+            {
+                dare2RuiNiMukatta = 5;
+                dare2RuiNiMukattaAfter = 5;
+
+                jyoukyouRui1 = 2;
+
+
+                run5counter = 2;
+                runner5.baseCounter = 4;//2021_5_3
+            }
+            else if (kakuteiRui1 == 6)
+            {
+                dare2RuiNiMukatta = 6;
+                dare2RuiNiMukattaAfter = 6;
+
+                jyoukyouRui1 = 2;
+
+
+                run6counter = 2;
+                runner6.baseCounter = 4;//2021_5_3
+            }
+            else if (kakuteiRui1 == 7)
+            {
+                dare2RuiNiMukatta = 7;
+                dare2RuiNiMukattaAfter = 7;
+
+                jyoukyouRui1 = 2;
+
+
+                run7counter = 2;
+                runner7.baseCounter = 4;//2021_5_3
+            }
+            else if (kakuteiRui1 == 8)
+            {
+                dare2RuiNiMukatta = 8;
+                dare2RuiNiMukattaAfter = 8;
+
+                jyoukyouRui1 = 2;
+
+
+                run8counter = 2;
+                runner8.baseCounter = 4;//2021_5_3
+            }
+            else if (kakuteiRui1 == 9)
+            {
+                dare2RuiNiMukatta = 9;
+                dare2RuiNiMukattaAfter = 9;
+
+                jyoukyouRui1 = 2;
+
+
+                run9counter = 2;
+                runner9.baseCounter = 4;//2021_5_3
+            }
+        }
+    }
+
+
+
+    void Tourui2Runner()
+    {
+        // Same as Tourui1Runner one base later. The runner on second is written to the dare3
+        // fields, with runNcounter 3 and baseCounter 8.
+        if (kensei1 == false && kensei2 == false && kensei3 == false)
+
+        {
+            if (kakuteiRui2 == 1)
+            {
+                dare3RuiNiMukatta = 1;
+                dare3RuiNiMukattaAfter = 1;
+
+                jyoukyouRui2 = 2;
+
+
+                run1counter = 3;
+                runner1.baseCounter = 8;
+            }
+            else if (kakuteiRui2 == 2)
+            {
+                dare3RuiNiMukatta = 2;
+                dare3RuiNiMukattaAfter = 2;
+
+                jyoukyouRui2 = 2;
+
+                run2counter = 3;
+                runner2.baseCounter = 8;
+            }
+            else if (kakuteiRui2 == 3)
+            {
+                dare3RuiNiMukatta = 3;
+                dare3RuiNiMukattaAfter = 3;
+
+                jyoukyouRui2 = 2;
+
+
+                run3counter = 3;
+                runner3.baseCounter = 8;
+            }
+            else if (kakuteiRui2 == 4)
+            {
+                dare3RuiNiMukatta = 4;
+                dare3RuiNiMukattaAfter = 4;
+
+                jyoukyouRui2 = 2;
+
+                run4counter = 3;
+                runner4.baseCounter = 8;
+            }
+            else if (kakuteiRui2 == 5)
+            {
+                dare3RuiNiMukatta = 5;
+                dare3RuiNiMukattaAfter = 5;
+
+                jyoukyouRui2 = 2;
+
+
+                run5counter = 3;
+                runner5.baseCounter = 8;
+            }
+            else if (kakuteiRui2 == 6)
+            {
+                dare3RuiNiMukatta = 6;
+                dare3RuiNiMukattaAfter = 6;
+
+                jyoukyouRui2 = 2;
+
+                run6counter = 3;
+                runner6.baseCounter = 8;
+            }
+            else if (kakuteiRui2 == 7)
+            {
+                dare3RuiNiMukatta = 7;
+                dare3RuiNiMukattaAfter = 7;
+
+                jyoukyouRui2 = 2;
+
+
+                run7counter = 3;
+                runner7.baseCounter = 8;
+            }
+            else if (kakuteiRui2 == 8)
+            {
+                dare3RuiNiMukatta = 8;
+                dare3RuiNiMukattaAfter = 8;
+
+                jyoukyouRui2 = 2;
+
+
+                run8counter = 3;
+                runner8.baseCounter = 8;
+            }
+            else if (kakuteiRui2 == 9)
+            {
+                dare3RuiNiMukatta = 9;
+                dare3RuiNiMukattaAfter = 9;
+
+                jyoukyouRui2 = 2;
+
+
+                run9counter = 3;
+                runner9.baseCounter = 8;
+            }
+        }
+    }
+
+
+
+    void Tourui3Runner()
+    {
+        // Runner on third heading home. The runner is written to the dare4 fields, with
+        // runNcounter 4 and baseCounter 12.
+        if (kensei1 == false && kensei2 == false && kensei3 == false)
+
+        {
+            if (kakuteiRui3 == 1)
+            {
+                dare4RuiNiMukatta = 1;
+                dare4RuiNiMukattaAfter = 1;
+
+                jyoukyouRui3 = 2;
+
+
+                run1counter = 4;
+                runner1.baseCounter = 12;
+            }
+            else if (kakuteiRui3 == 2)
+            {
+                dare4RuiNiMukatta = 2;
+                dare4RuiNiMukattaAfter = 2;
+
+                jyoukyouRui3 = 2;
+
+
+                run2counter = 4;
+                runner2.baseCounter = 12;
+                Debug.Log("ホームイン後に、どこでbaseCounter = 12になっているのか。2。");
+            }
+            else if (kakuteiRui3 == 3)
+            {
+                dare4RuiNiMukatta = 3;
+                dare4RuiNiMukattaAfter = 3;
+
+                jyoukyouRui3 = 2;
+
+
+                run3counter = 4;
+                runner3.baseCounter = 12;
+            }
+            else if (kakuteiRui3 == 4)
+            {
+                dare4RuiNiMukatta = 4;
+                dare4RuiNiMukattaAfter = 4;
+
+                jyoukyouRui3 = 2;
+
+
+                run4counter = 4;
+                runner4.baseCounter = 12;
+                Debug.Log("どこでbaseCounter = 12になってるのか？1。");
+            }
+            else if (kakuteiRui3 == 5)
+            {
+                dare4RuiNiMukatta = 5;
+                dare4RuiNiMukattaAfter = 5;
+
+                jyoukyouRui3 = 2;
+
+
+                run5counter = 4;
+                runner5.baseCounter = 12;
+            }
+            else if (kakuteiRui3 == 6)
+            {
+                dare4RuiNiMukatta = 6;
+                dare4RuiNiMukattaAfter = 6;
+
+                jyoukyouRui3 = 2;
+
+                run6counter = 4;
+                runner6.baseCounter = 12;
+                Debug.Log("ランナー6、ホームスチール。dare4RuiNiMukattaAfter = 6にしている。");
+            }
+            else if (kakuteiRui3 == 7)
+            {
+                dare4RuiNiMukatta = 7;
+                dare4RuiNiMukattaAfter = 7;
+
+                jyoukyouRui3 = 2;
+
+
+                run7counter = 4;
+                runner7.baseCounter = 12;
+            }
+            else if (kakuteiRui3 == 8)
+            {
+                dare4RuiNiMukatta = 8;
+                dare4RuiNiMukattaAfter = 8;
+
+                jyoukyouRui3 = 2;
+
+                run8counter = 4;
+                runner8.baseCounter = 12;
+            }
+            else if (kakuteiRui3 == 9)
+            {
+                dare4RuiNiMukatta = 9;
+                dare4RuiNiMukattaAfter = 9;
+
+                jyoukyouRui3 = 2;
+
+
+                run9counter = 4;
+                runner9.baseCounter = 12;
+            }
+        }
+    }
+
+
+
+    void TouruiDasyaStop()
+    {
+        if (kensei1 == false && kensei2 == false && kensei3 == false)
+
+        {
+            Debug.Log("TouruiDasyaStopは実行されている。");
+
+            // hontouNoDajyun picks the batter, who gets -1. Values outside 1 to 9 stop nobody.
+            if (hontouNoDajyun == 1)
+            {
+                runner1.baseCounter = -1;
+            }
+            else if (hontouNoDajyun == 2)
+            {
+                runner2.baseCounter = -1;
+            }
+            else if (hontouNoDajyun == 3)
+            {
+                runner3.baseCounter = -1;
+            }
+            else if (hontouNoDajyun == 4)
+            {
+                runner4.baseCounter = -1;
+            }
+            else if (hontouNoDajyun == 5)
+            {
+                runner5.baseCounter = -1;
+            }
+            else if (hontouNoDajyun == 6)
+            {
+                runner6.baseCounter = -1;
+            }
+            else if (hontouNoDajyun == 7)
+            {
+                runner7.baseCounter = -1;
+            }
+            else if (hontouNoDajyun == 8)
+            {
+                runner8.baseCounter = -1;
+            }
+            else if (hontouNoDajyun == 9)
+            {
+                runner9.baseCounter = -1;
+            }
+        }
+    }
+
+
+
+    void Tourui1RunnerStop()
+    {
+        if (kensei1 == false && kensei2 == false && kensei3 == false)
+
+        {
+            Debug.Log("Tourui1RunnerStopは実行されている。");
+
+            // Puts the runner on first back to its stop value 2, undoing the 4 set by
+            // Tourui1Runner. Nothing happens while a pickoff flag is set.
+            if (kakuteiRui1 == 1)
+            {
+                runner1.baseCounter = 2;
+            }
+            else if (kakuteiRui1 == 2)
+            {
+                runner2.baseCounter = 2;
+            }
+            else if (kakuteiRui1 == 3)
+            {
+                runner3.baseCounter = 2;
+            }
+            else if (kakuteiRui1 == 4)
+            {
+                runner4.baseCounter = 2;
+            }
+            else if (kakuteiRui1 == 5)
+            {
+                runner5.baseCounter = 2;
+            }
+            else if (kakuteiRui1 == 6)
+            {
+                runner6.baseCounter = 2;
+            }
+            else if (kakuteiRui1 == 7)
+            {
+                runner7.baseCounter = 2;
+            }
+            else if (kakuteiRui1 == 8)
+            {
+                runner8.baseCounter = 2;
+            }
+            else if (kakuteiRui1 == 9)
+            {
+                runner9.baseCounter = 2;
+
+            }
+        }
+    }
+
+
+
+    void Tourui2RunnerStop()
+    {
+        if (kensei1 == false && kensei2 == false && kensei3 == false)
+
+        {
+            Debug.Log("Tourui2RunnerStopは実行されている。");
+
+            // Puts the runner on second back to 6, undoing the 8 set by Tourui2Runner.
+            if (kakuteiRui2 == 1)
+            {
+                runner1.baseCounter = 6;
+            }
+            else if (kakuteiRui2 == 2)
+            {
+                runner2.baseCounter = 6;
+            }
+            else if (kakuteiRui2 == 3)
+            {
+                runner3.baseCounter = 6;
+            }
+            else if (kakuteiRui2 == 4)
+            {
+                runner4.baseCounter = 6;
+            }
+            else if (kakuteiRui2 == 5)
+            {
+                runner5.baseCounter = 6;
+            }
+            else if (kakuteiRui2 == 6)
+            {
+                runner6.baseCounter = 6;
+            }
+            else if (kakuteiRui2 == 7)
+            {
+                runner7.baseCounter = 6;
+            }
+            else if (kakuteiRui2 == 8)
+            {
+                runner8.baseCounter = 6;
+            }
+            else if (kakuteiRui2 == 9)
+            {
+                runner9.baseCounter = 6;
+
+            }
+        }
+    }
+
+
+
+    void Tourui3RunnerStop()
+    {
+        if (kensei1 == false && kensei2 == false && kensei3 == false)
+
+        {
+            Debug.Log("Tourui3RunnerStopは実行されている。");
+
+            // Puts the runner on third back to 10, undoing the 12 set by Tourui3Runner.
+            if (kakuteiRui3 == 1)
+            {
+                runner1.baseCounter = 10;
+            }
+            else if (kakuteiRui3 == 2)
+            {
+                runner2.baseCounter = 10;
+            }
+            else if (kakuteiRui3 == 3)
+            {
+                runner3.baseCounter = 10;
+            }
+            else if (kakuteiRui3 == 4)
+            {
+                runner4.baseCounter = 10;
+            }
+            else if (kakuteiRui3 == 5)
+            {
+                runner5.baseCounter = 10;
+            }
+            else if (kakuteiRui3 == 6)
+            {
+                runner6.baseCounter = 10;
+            }
+            else if (kakuteiRui3 == 7)
+            {
+                runner7.baseCounter = 10;
+            }
+            else if (kakuteiRui3 == 8)
+            {
+                runner8.baseCounter = 10;
+            }
+            else if (kakuteiRui3 == 9)
+            {
+                runner9.baseCounter = 10;
+
+            }
+        }
+    }
+
+
+
+    void DoomKoukaOn1()
+    {
+        soundNameVoice1 = "SNES-Baseball01-02(Metal_Bat)";
+        // Resources.Load reads from a Resources folder under "KoukaOn/" by the name above. The
+        // clip is also stored on the source before being played once.
+        audioClipVoice1 = (AudioClip)Resources.Load("KoukaOn/" + soundNameVoice1);//Voicesフォルダは、KoukaOnフォルダに変更した。1_3_2021。
+        AudioClip _clip1 = audioClipVoice1;
+        voiceAudioSource1.clip = _clip1;
+        voiceAudioSource1.PlayOneShot(_clip1);
+    }
+
+    void DoomKoukaOn2()
+    {
+
+        soundNameVoice2 = "SNES-Baseball01-09(Cheer)";
+        audioClipVoice2 = (AudioClip)Resources.Load("KoukaOn/" + soundNameVoice2);//Voicesフォルダは、KoukaOnフォルダに変更した。1_3_2021。
+        AudioClip _clip2 = audioClipVoice2;
+        voiceAudioSource2.clip = _clip2;
+        voiceAudioSource2.PlayOneShot(_clip2);
+    }
+
+
+
+    void IdouTitle()
+    {
+        // The object named "Audio Source A" is destroyed before the scene load, so it does not
+        // carry into "Title".
+        Destroy(GameObject.Find("Audio Source A"));
+
+        SceneManager.LoadScene("Title");
+
+    }
+
+    void IdouEnding() //2021_4_27。
+    {
+
+        // Same as IdouTitle, with "Ending" as the scene to load.
+        Destroy(GameObject.Find("Audio Source A"));
+
+        SceneManager.LoadScene("Ending");
+
+    }
+
+
+
+    public void ClickOpenImageButton()
+    {
+        // A null or empty path falls back to the bundled "NewPlayer410x410" texture, and no
+        // download starts.
+        if (imagePathGenzaiYasyu == null || imagePathGenzaiYasyu == "")
+        {
+            ganzaiYasyuFacetex2D = Resources.Load<Texture2D>("NewPlayer410x410");
+            output.texture = ganzaiYasyuFacetex2D;
+        }
+        else
+        {
+            string _path_n_120120210101 = imagePathGenzaiYasyu;
+
+            // The stored path is turned into an absolute URI before loading. LoadImage then stores
+            // that URI string back, so later calls pass an absolute URI again.
+            StartCoroutine(LoadImage(new Uri(_path_n_120120210101).AbsoluteUri));
+
+            Debug.Log("オリジナルの現在野手の画像のパス1。" + imagePathGenzaiYasyu);
+        }
+    }
+
+    IEnumerator LoadImage(string path)
+    {
+        WWW loader = new WWW(path);
+        // The coroutine waits for the request to finish before touching the texture.
+        yield return loader;
+        output.texture = loader.texture;
+        imagePathGenzaiYasyu = path;
+        Debug.Log("オリジナルの現在野手の画像のパス2。" + imagePathGenzaiYasyu);
+
+
+        Texture _input00000000 = output.texture;
+        // The loaded image is redrawn at 410 by 410 to match the fallback texture's size, whatever
+        // its source dimensions.
+        Texture2D _output = new Texture2D(410, 410, TextureFormat.RGBA32, false);
+        // The active RenderTexture is saved and restored around ReadPixels, so other rendering
+        // still targets what it did before.
+        RenderTexture prev = RenderTexture.active;
+        RenderTexture tmp = new RenderTexture(410, 410, 32);
+        Graphics.Blit(_input00000000, tmp);
+        RenderTexture.active = tmp;
+        // ReadPixels copies from RenderTexture.active, so tmp has to be made active first. Apply
+        // then uploads the pixels.
+        _output.ReadPixels(new Rect(0, 0, tmp.width, tmp.height), 0, 0);
+        _output.Apply();
+        RenderTexture.active = prev;
+
+
+        ImageConversion.EncodeToPNG(_output);
+    }
+
+
+
+    private void ShingouMachiOut()
+    {
+        // Fires only while shinGouMachi is set, first base holds a runner other than the batter,
+        // dai1Hantei is "fair" and goroCatch is true. Each branch clears shinGouMachi, so a single
+        // call records at most one out.
+        if (shinGouMachi == true && rui1niRunner != 0 && rui1niRunner != hontouNoDajyun && dai1Hantei == "fair" && goroCatch == true)
+        {
+
+
+
+            // The sudeniOutRunner flag keeps the same batter from being counted out twice if this
+            // runs again before the flag is cleared elsewhere.
+            if (hontouNoDajyun == 1 && sudeniOutRunner1 == false)
+            {
+
+                // hanteiZumi1counterNoSoto and the cleared runnerNiSirei0 flags are set in the
+                // same branch as the out. Every batter branch repeats this group unchanged.
+                hanteiZumi1counterNoSoto = true;//2021_5_30。
+
+                // 17 is the out value here, set alongside the flag and the outCount increment. It
+                // is distinct from the stop values 2, 6 and 10 and the reset value 25.
+                runner1.baseCounter = 17;
+                sudeniOutRunner1 = true;//2020_1_13
+
+                // outCount rises by one per call at most. Only BattingIdou and RunnerReset shown
+                // here return it to zero, and only when hontouHa3out is true.
+                outCount++;//2021_6_5。
+
+                jyoukyouRui0 = 0;//2021_3_8
+
+                runnerNiSirei0 = false;//2021_5_30。
+                runnerNiSirei0start = false;//2021_5_30。
+
+                // kakuteiRui1 is overwritten with the batter's number only when first base was
+                // already occupied. An empty first base stays 0.
+                if (kakuteiRui1 != 0)
+                {
+                    kakuteiRui1 = 1;
+                }
+
+
+
+                shinGouMachi = false;
+
+                Debug.Log("どこでアウトになっているのか。151。信号待ちアウト。");
+            }
+            else if (hontouNoDajyun == 2 && sudeniOutRunner2 == false)
+            {
+                hanteiZumi1counterNoSoto = true;//2021_5_30。
+
+                runner2.baseCounter = 17;
+                sudeniOutRunner2 = true;//2020_1_13
+
+                outCount++;//2021_6_5。
+
+                jyoukyouRui0 = 0;//2021_3_8
+
+                runnerNiSirei0 = false;//2021_5_30。
+                runnerNiSirei0start = false;//2021_5_30。
+
+                if (kakuteiRui1 != 0)
+                {
+                    kakuteiRui1 = 2;
+                }
+
+
+
+                shinGouMachi = false;
+
+                Debug.Log("どこでアウトになっているのか。152。信号待ちアウト。");
+            }
+            else if (hontouNoDajyun == 3 && sudeniOutRunner3 == false)
+            {
+                hanteiZumi1counterNoSoto = true;//2021_5_30。
+
+                runner3.baseCounter = 17;
+                sudeniOutRunner3 = true;//2020_1_13
+
+                outCount++;//2021_6_5。
+
+                jyoukyouRui0 = 0;//2021_3_8
+
+                runnerNiSirei0 = false;//2021_5_30。
+                runnerNiSirei0start = false;//2021_5_30。
+
+                if (kakuteiRui1 != 0)
+                {
+                    kakuteiRui1 = 3;
+                }
+
+                shinGouMachi = false;
+
+                Debug.Log("どこでアウトになっているのか。153。信号待ちアウト。");
+            }
+            else if (hontouNoDajyun == 4 && sudeniOutRunner4 == false)
+            {
+
+                Debug.Log("信号待ちアウト、に入ってはいる。打者4。");
+
+                hanteiZumi1counterNoSoto = true;//2021_5_30。
+
+                runner4.baseCounter = 17;
+                sudeniOutRunner4 = true;//2020_1_13
+
+                outCount++;//2021_6_5。
+
+                jyoukyouRui0 = 0;//2021_3_8
+
+                runnerNiSirei0 = false;//2021_5_30。
+                runnerNiSirei0start = false;//2021_5_30。
+
+                if (kakuteiRui1 != 0)
+                {
+                    kakuteiRui1 = 4;
+                }
+
+                shinGouMachi = false;
+
+                Debug.Log("どこでアウトになっているのか。154。信号待ちアウト。");
+            }
+            else if (hontouNoDajyun == 5 && sudeniOutRunner5 == false)
+            {
+                hanteiZumi1counterNoSoto = true;//2021_5_30。
+
+                runner5.baseCounter = 17;
+                sudeniOutRunner5 = true;//2020_1_13
+
+                outCount++;//2021_6_5。
+
+                jyoukyouRui0 = 0;//2021_3_8
+
+                runnerNiSirei0 = false;//2021_5_30。
+                runnerNiSirei0start = false;//2021_5_30。
+
+                if (kakuteiRui1 != 0)
+                {
+                    kakuteiRui1 = 5;
+                }
+
+
+
+                shinGouMachi = false;
+
+                Debug.Log("どこでアウトになっているのか。155。信号待ちアウト。");
+            }
+            else if (hontouNoDajyun == 6 && sudeniOutRunner6 == false)
+            {
+                hanteiZumi1counterNoSoto = true;//2021_5_30。
+
+                runner6.baseCounter = 17;
+                sudeniOutRunner6 = true;//2020_1_13
+
+                outCount++;//2021_6_5。
+
+                jyoukyouRui0 = 0;//2021_3_8
+
+                runnerNiSirei0 = false;//2021_5_30。
+                runnerNiSirei0start = false;//2021_5_30。
+
+                if (kakuteiRui1 != 0)
+                {
+                    kakuteiRui1 = 6;
+                }
+
+                shinGouMachi = false; //20211025。
+
+                Debug.Log("どこでアウトになっているのか。156。信号待ちアウト。");
+            }
+            else if (hontouNoDajyun == 7 && sudeniOutRunner7 == false)
+            {
+                hanteiZumi1counterNoSoto = true;//2021_5_30。
+
+                runner7.baseCounter = 17;
+                sudeniOutRunner7 = true;//2020_1_13
+
+                outCount++;//2021_6_5。
+
+                jyoukyouRui0 = 0;//2021_3_8
+
+                runnerNiSirei0 = false;//2021_5_30。
+                runnerNiSirei0start = false;//2021_5_30。
+
+                if (kakuteiRui1 != 0)
+                {
+                    kakuteiRui1 = 7;
+                }
+
+                shinGouMachi = false; //20211025。
+
+                Debug.Log("どこでアウトになっているのか。157。信号待ちアウト。");
+            }
+            else if (hontouNoDajyun == 8 && sudeniOutRunner8 == false)
+            {
+                hanteiZumi1counterNoSoto = true;//2021_5_30。
+
+                runner8.baseCounter = 17;
+                sudeniOutRunner8 = true;//2020_1_13
+
+                outCount++;//2021_6_5。
+
+                jyoukyouRui0 = 0;//2021_3_8
+
+                runnerNiSirei0 = false;//2021_5_30。
+                runnerNiSirei0start = false;//2021_5_30。
+
+                if (kakuteiRui1 != 0)
+                {
+                    kakuteiRui1 = 8;
+                }
+
+                shinGouMachi = false; //20211025。
+
+                Debug.Log("どこでアウトになっているのか。158。信号待ちアウト。");
+            }
+            else if (hontouNoDajyun == 9 && sudeniOutRunner9 == false)
+            {
+                hanteiZumi1counterNoSoto = true;//2021_5_30。
+
+                runner9.baseCounter = 17;
+                sudeniOutRunner9 = true;//2020_1_13
+
+                outCount++;//2021_6_5。
+
+                jyoukyouRui0 = 0;//2021_3_8
+
+                runnerNiSirei0 = false;//2021_5_30。
+                runnerNiSirei0start = false;//2021_5_30。
+
+                if (kakuteiRui1 != 0)
+                {
+                    kakuteiRui1 = 9;
+                }
+
+                shinGouMachi = false; //20211025。
+
+                Debug.Log("どこでアウトになっているのか。159。信号待ちアウト。");
+            }
+        }
+    }
+}
