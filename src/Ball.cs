@@ -69,7 +69,7 @@ public class Ball : MonoBehaviour
 
         // Normal hit path: fires when the pitch scene flags contact and no pickoff throw to any
         // base is under way.
-        if (onHuman && ZentaiController.dakyUtta && !zentaiCtrl.yasyuHokyuTyu && !dakyuuUtta && !ZentaiController.kensei1 && !ZentaiController.kensei2 && !ZentaiController.kensei3)
+        if (onHuman && ZentaiController.dakyuUtta && !zentaiCtrl.yasyuHokyuTyu && !dakyuuUtta && !ZentaiController.kensei1 && !ZentaiController.kensei2 && !ZentaiController.kensei3)
         {
             Debug.Log("発射処理。投球シーンでボールを打った。");
             dakyuuUtta = true;

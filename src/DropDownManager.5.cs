@@ -28,7 +28,7 @@ public partial class DropDownManager : MonoBehaviour
                 // Only the team's QuickSave JSON is removed; player files are left in place, as
                 // the message tells the user. File.Delete does not throw when the file is already
                 // gone.
-                File.Delete(Application.persistentDataPath + "/QuickSave/" + TitleDropDownManager.fileMei + ".json");
+                File.Delete(Application.persistentDataPath + "/QuickSave/" + Convert.ToBase64String(System.Text.Encoding.Unicode.GetBytes(teamName + "_team")).Replace('/', '_') + ".json");
                 newTeam = false;
                 TitleDropDownManager.teamEdit = false;
                 teamName = null;
@@ -179,7 +179,7 @@ public partial class DropDownManager : MonoBehaviour
             keikoku.showMsg("Are you sure you want to delete this team? Players data will not be deleted.", () => {
                 this.KeikokuWindow.SetActive(false);
                 Debug.Log("Delete関数自体は呼ばれている");
-                File.Delete(Application.persistentDataPath + "/QuickSave/" + TitleDropDownManager.fileMei + ".json");
+                File.Delete(Application.persistentDataPath + "/QuickSave/" + Convert.ToBase64String(System.Text.Encoding.Unicode.GetBytes(teamName + "_team")).Replace('/', '_') + ".json");
                 newTeam = false;
                 TitleDropDownManager.teamEdit = false;
                 teamName = null;

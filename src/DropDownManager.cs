@@ -690,11 +690,11 @@ public partial class DropDownManager : MonoBehaviour
         {
             Debug.Log("選手作成シーンから、このチーム作成シーンへと戻ってきたケース");
 
-            // Only .json files at the top level of the data folder are listed. Subfolders are
-            // ignored.
+            // Every .json file under the data folder is listed, so QuickSave's own subfolder
+            // is searched too.
             DirectoryInfo di = new DirectoryInfo(Application.persistentDataPath);
 
-            FileInfo[] info = di.GetFiles("*.json", SearchOption.TopDirectoryOnly);
+            FileInfo[] info = di.GetFiles("*.json", SearchOption.AllDirectories);
 
             Debug.Log("infoは" + info);
 

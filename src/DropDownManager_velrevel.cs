@@ -196,7 +196,7 @@ public partial class DropDownManager : MonoBehaviour
             settings.SecurityMode = SecurityMode.Aes;
 
             // Changes the password used by Aes to decrypt the data
-            settings.Password = "YOUR_SAVE_PASSWORD";
+            settings.Password = "8X4+N/ntEOj5sRQ9";
 
             //圧縮形式をGZipにして、データ削減を効果を図る
             settings.CompressionMode = CompressionMode.Gzip;

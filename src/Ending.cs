@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using UnityEngine.SceneManagement;
 
 /// <summary>
 /// End screen driven only by elapsed time in Update. Every fade assumes each targetN has an Image
@@ -93,14 +94,91 @@ public class Ending : MonoBehaviour
         passedTime += Time.deltaTime;
 
 
+        // 音楽を再生 (soundName keeps the last track, so each track starts once)
+        if (passedTime > teishiTime1 && soundName == "")
+        {
+            OngakuSaisei1();
+        }
+        if (passedTime > teishiTime13 && soundName == "Peritune_Moonlit_Overture")
+        {
+            OngakuSaisei2();
+        }
+
         // ゲーム開始5秒後に文字が表示される
         if (passedTime > teishiTime1 && passedTime < teishiTime2)
         {
             // Runs only while passedTime is strictly between teishiTime1 (5 s) and teishiTime2 (20
-            // s). After 20 s nothing fades, so text7 keeps whatever alpha it reached. Each frame
+            // s). text7 keeps the alpha it reached until Image7HiHyouji. Each frame
             // adds deltaTime * fadeSpeed: at 60 fps and fadeSpeed 10 that is about 0.167 per
             // frame, so text7 goes from 0 to full in roughly 0.1 s.
             Moji4Hyouji();
+            Image1Hyouji();
+            Moji1Hyouji();
+        }
+        if (passedTime > teishiTime2 && passedTime < teishiTime3)
+        {
+            Image1HiHyouji();
+        }
+        if (passedTime > teishiTime3 && passedTime < teishiTime4)
+        {
+            Image2Hyouji();
+        }
+        if (passedTime > teishiTime4 && passedTime < teishiTime5)
+        {
+            // text1 and text2 go with image 2.
+            Image2HiHyouji();
+            Moji1HiHyouji();
+        }
+        if (passedTime > teishiTime5 && passedTime < teishiTime6)
+        {
+            Image3Hyouji();
+            Moji2Hyouji();
+        }
+        if (passedTime > teishiTime6 && passedTime < teishiTime7)
+        {
+            Image3HiHyouji();
+        }
+        if (passedTime > teishiTime7 && passedTime < teishiTime8)
+        {
+            Image4Hyouji();
+        }
+        if (passedTime > teishiTime8 && passedTime < teishiTime9)
+        {
+            Image4HiHyouji();
+            Moji2HiHyouji();
+        }
+        if (passedTime > teishiTime9 && passedTime < teishiTime10)
+        {
+            Image5Hyouji();
+            Moji3Hyouji();
+        }
+        if (passedTime > teishiTime10 && passedTime < teishiTime11)
+        {
+            Image5HiHyouji();
+        }
+        if (passedTime > teishiTime11 && passedTime < teishiTime12)
+        {
+            Image6Hyouji();
+        }
+        if (passedTime > teishiTime12 && passedTime < teishiTime13)
+        {
+            Image6HiHyouji();
+            Moji3HiHyouji();
+        }
+        if (passedTime > teishiTime13 && passedTime < teishiTime14)
+        {
+            Image7Hyouji();
+        }
+        if (passedTime > teishiTime14 && passedTime < teishiTime15)
+        {
+            Image7HiHyouji();
+        }
+
+        // 終わったらタイトルへ
+        if (passedTime > teishiTime15)
+        {
+            TitleObjectHyouji();
+            SceneManager.LoadScene("Title");
         }
 
     }
@@ -572,8 +650,7 @@ public class Ending : MonoBehaviour
 
         if (text7.GetComponent<Text>().color.a < 1.0f)
         {
-            // This is the only fade Update calls. text7 must start with alpha below 1 for it to
-            // show a change.
+            // text7 must start with alpha below 1 for this to show a change.
             Color b = text7.GetComponent<Text>().color;
             b.a += Time.deltaTime * fadeSpeed;
             text7.GetComponent<Text>().color = b;

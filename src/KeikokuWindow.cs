@@ -16,9 +16,9 @@ public class KeikokuWindow : MonoBehaviour
     System.Action yesAction;
     System.Action noAction;
 
-    public void showMsg(string _confirmText, System.Action _yesAction, System.Action _noAction) {
+    public void showMsg(string _confirmText, System.Action action1, System.Action action2) {
         // Default labels are Yes and No.
-        showMsg(_confirmText, "Yes", "No", _yesAction, _noAction);
+        showMsg(_confirmText, "Yes", "No", action1, action2);
     }
 
     public void showMsg(string _confirmText, string _yesButtonText, string _noButtonText, System.Action _yesAction, System.Action _noAction) {

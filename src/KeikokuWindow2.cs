@@ -15,9 +15,9 @@ public class KeikokuWindow2 : MonoBehaviour
     System.Action yesAction;
     System.Action noAction;
 
-    public void showMsg(string _confirmText, System.Action _yesAction, System.Action _noAction) {
+    public void showMsg(string _confirmText, System.Action action1, System.Action action2) {
         // Default labels are Close and No; the Yes callback still runs on Close.
-        showMsg(_confirmText, "Close", "No", _yesAction, _noAction);
+        showMsg(_confirmText, "Close", "No", action1, action2);
     }
 
     public void showMsg(string _confirmText, string _yesButtonText, string _noButtonText, System.Action _yesAction, System.Action _noAction) {

@@ -550,4 +550,10 @@ public partial class Yasyu : MonoBehaviour
             Debug.Log("どこでファーストが打球を追うのをやめているのか？4。" + name);
         }
     }
+
+    // The angle of the direction from p1 to p2 in degrees, -180 to 180 (0 right, 90 up), as angleZ is compared.
+    float GetAngle(Vector2 p1, Vector2 p2)
+    {
+        return Mathf.Atan2(p2.y - p1.y, p2.x - p1.x) * Mathf.Rad2Deg;
+    }
 }

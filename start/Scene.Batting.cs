@@ -1,0 +1,9 @@
+// The Batting scene's setup.
+using UnityEngine;
+
+static partial class Scenes
+{
+    static void Batting()
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// The Toukyu scene's setup.
+using UnityEngine;
+
+static partial class Scenes
+{
+    static void Toukyu()
+    {
+    }
+}

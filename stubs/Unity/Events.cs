@@ -1,0 +1,41 @@
+// Stands in for UnityEngine.Events (Unity's UnityAction and UnityEvent): listeners kept in a list and called in order.
+using System.Collections.Generic;
+
+namespace UnityEngine.Events
+{
+    public delegate void UnityAction();
+    public delegate void UnityAction<T0>(T0 arg0);
+
+    public abstract class UnityEventBase
+    {
+    }
+
+    public class UnityEvent : UnityEventBase
+    {
+        readonly List<UnityAction> calls = new List<UnityAction>();
+
+        public void AddListener(UnityAction call) { calls.Add(call); }
+        public void RemoveListener(UnityAction call) { calls.RemoveAll(c => c.Equals(call)); }
+
+        // Listeners added or removed during a call take effect on the next Invoke, as in Unity.
+        public void Invoke()
+        {
+            foreach (var call in calls.ToArray())
+                call();
+        }
+    }
+
+    public class UnityEvent<T0> : UnityEventBase
+    {
+        readonly List<UnityAction<T0>> calls = new List<UnityAction<T0>>();
+
+        public void AddListener(UnityAction<T0> call) { calls.Add(call); }
+        public void RemoveListener(UnityAction<T0> call) { calls.RemoveAll(c => c.Equals(call)); }
+
+        public void Invoke(T0 arg0)
+        {
+            foreach (var call in calls.ToArray())
+                call(arg0);
+        }
+    }
+}
