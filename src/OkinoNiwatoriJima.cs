@@ -47,7 +47,7 @@ public class OkinoNiwatoriJima : MonoBehaviour
 	[System.NonSerialized] public bool defaultPlayer5 = true;
 	[System.NonSerialized] public int runner5yasyuNo = 3;       //used//使用中無断改変禁止　//OK
 
-	[System.NonSerialized] public string runner6 = "Mohio";
+	[System.NonSerialized] public string runner6 = "Mohio-chan";
 	[System.NonSerialized] public bool defaultPlayer6 = true;
 	[System.NonSerialized] public int runner6yasyuNo = 6;       //used//使用中無断改変禁止　//OK
 

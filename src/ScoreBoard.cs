@@ -78,14 +78,14 @@ public class ScoreBoard : MonoBehaviour
             string enteam = PlayBallClick.myTeam + "_team";
             // The file name is the Base64 of the UTF-16 bytes of "<team>_team", so the team name
             // never appears in the file name as plain text.
-            fileMei = Convert.ToBase64String(Encoding.Unicode.GetBytes(enteam));
+            fileMei = Convert.ToBase64String(Encoding.Unicode.GetBytes(enteam)).Replace('/', '_');
             UnityEngine.Debug.Log("ロードテスト。ここまでは起動している？1。暗号化前と、暗号化後のファイル名" + enteam + "、" + fileMei);
 
             var QsSettings = new CI.QuickSave.QuickSaveSettings();
             // The reader must use the same AES password and Gzip setting the file was written
             // with, or reading it fails.
             QsSettings.SecurityMode = CI.QuickSave.SecurityMode.Aes;
-            QsSettings.Password = "YOUR_SAVE_PASSWORD";
+            QsSettings.Password = "QUICKSAVE_PASSWORD_PLACEHOLDER";
             QsSettings.CompressionMode = CI.QuickSave.CompressionMode.Gzip;
             UnityEngine.Debug.Log("ロードテスト。ここまでは起動している？2。");
 
@@ -103,8 +103,9 @@ public class ScoreBoard : MonoBehaviour
             UnityEngine.Debug.Log("この打順のバッターの名前は。" + myTeamRunner1);
             //オーダーの一段目の人。
 
+            // The player file is written with its own password.
+            QsSettings.Password = "8X4+N/ntEOj5sRQ9";
             var loadTestType = CI.QuickSave.QuickSaveReader.Create(DropDownManager.fileMeiList1, QsSettings);
-            // The second file uses the same encryption settings as the team file.
             imagePath = loadTestType.Read<string>("ImagePath");
         }
 

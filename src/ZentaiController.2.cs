@@ -10,6 +10,120 @@ using System;
 
 public partial class ZentaiController : MonoBehaviour
 {
+    void Start()
+    {
+        kageCtrl = GameObject.Find("BallShadow").GetComponent<BallKage>();
+        toumeiCtrl = GameObject.Find("BallToumei").GetComponent<BallToumei>();
+        boundCtrl = GameObject.Find("BoundBall").GetComponent<BoundBall>();
+        ballCtrl = GameObject.Find("Ball").GetComponent<Ball>();
+
+        // Runner k and fielder k (runnerNo, syubiIchi) are "Runner"/"Yasyu", then "Runner1".."Runner8"/"Yasyu1".."Yasyu8".
+        runner1 = GameObject.Find("Runner").GetComponent<RunnerController>();
+        runner2 = GameObject.Find("Runner1").GetComponent<RunnerController>();
+        runner3 = GameObject.Find("Runner2").GetComponent<RunnerController>();
+        runner4 = GameObject.Find("Runner3").GetComponent<RunnerController>();
+        runner5 = GameObject.Find("Runner4").GetComponent<RunnerController>();
+        runner6 = GameObject.Find("Runner5").GetComponent<RunnerController>();
+        runner7 = GameObject.Find("Runner6").GetComponent<RunnerController>();
+        runner8 = GameObject.Find("Runner7").GetComponent<RunnerController>();
+        runner9 = GameObject.Find("Runner8").GetComponent<RunnerController>();
+
+        yasyu1 = GameObject.Find("Yasyu").GetComponent<Yasyu>();
+        yasyu2 = GameObject.Find("Yasyu1").GetComponent<Yasyu>();
+        yasyu3 = GameObject.Find("Yasyu2").GetComponent<Yasyu>();
+        yasyu4 = GameObject.Find("Yasyu3").GetComponent<Yasyu>();
+        yasyu5 = GameObject.Find("Yasyu4").GetComponent<Yasyu>();
+        yasyu6 = GameObject.Find("Yasyu5").GetComponent<Yasyu>();
+        yasyu7 = GameObject.Find("Yasyu6").GetComponent<Yasyu>();
+        yasyu8 = GameObject.Find("Yasyu7").GetComponent<Yasyu>();
+        yasyu9 = GameObject.Find("Yasyu8").GetComponent<Yasyu>();
+
+        shinpan1 = GameObject.Find("Shinpan").GetComponent<Shinpan>();
+        shinpan2 = GameObject.Find("Shinpan1").GetComponent<Shinpan>();
+        shinpan3 = GameObject.Find("Shinpan2").GetComponent<Shinpan>();
+        shinpan4 = GameObject.Find("Shinpan3").GetComponent<Shinpan>();
+
+        // The batter and the batted ball's values handed over by Toukyu or Batting.
+        hontouNoDajyun = dajyun;
+        toumeiCtrl.angleZ = dakyuKakudo;
+        toumeiCtrl.sokudo = dakyuSokudo;
+        boundCtrl.hikusa = dakyuHikusa;
+    }
+
+    void Update()
+    {
+        // passedTime counts from the shot (Ball.Shoot resets it), passedTime5 from the last catch (Yasyu resets it).
+        passedTime += Time.deltaTime;
+        passedTime5 += Time.deltaTime;
+
+        // kensei1..3, set by Tousyu's pickoff: the runner goes back, the pitcher takes the ball and throws; once (yasyuNiSirei).
+        if (!yasyuNiSirei && (kensei1 || kensei2 || kensei3))
+        {
+            if (kensei1) KenseiYobidashiRunner1st();
+            if (kensei2) KenseiYobidashiRunner2nd();
+            if (kensei3) KenseiYobidashiRunner3rd();
+            KenseiYobidashiTousyu();
+            yasyuNiSirei = true;
+        }
+
+        // tourui1..3, set by a steal in Toukyu: the stealing runners run; once (yasyuNiSirei). With touruiMiokuriKaraburi,
+        // set by Dasya when the steal's pitch is not hit, the batter stays and the catcher throws.
+        if (!yasyuNiSirei && (tourui1 || tourui2 || tourui3))
+        {
+            if (tourui1) Tourui1Runner();
+            if (tourui2) Tourui2Runner();
+            if (tourui3) Tourui3Runner();
+            if (touruiMiokuriKaraburi) TouruiDasyaStop();
+            if (touruiMiokuriKaraburi) TouruiHosyu();
+            yasyuNiSirei = true;
+        }
+
+        // flyCatch, set by Yasyu, during a steal: the stealing runners go back; once (flyOutDayo).
+        if (!flyOutDayo && flyCatch && (tourui1 || tourui2 || tourui3))
+        {
+            if (tourui1) Tourui1RunnerStop();
+            if (tourui2) Tourui2RunnerStop();
+            if (tourui3) Tourui3RunnerStop();
+            flyOutDayo = true;
+        }
+
+        // ballOneBound with Ball.dakyuuUtta and no fly catch: the batted ball bounced, the runners on first, second and third go; once each (goroGo1..3).
+        if (ballOneBound && ballCtrl.dakyuuUtta && !flyCatch && !goroGo1) GoroGo1yobi();
+        if (ballOneBound && ballCtrl.dakyuuUtta && !flyCatch && !goroGo2) GoroGo2yobi();
+        if (ballOneBound && ballCtrl.dakyuuUtta && !flyCatch && !goroGo3) GoroGo3yobi();
+
+        // shinGouMachi, set by RunnerController when the batter-runner waits short of first.
+        if (shinGouMachi) ShingouMachiOut();
+
+        // outCount 3: the runners and the bases are reset; once (runnerResetOK).
+        if (outCount >= 3 && !runnerResetOK) RunnerReset();
+
+        // dakyuuUttaStartRun, set by Ball at the hit: the bat's sound; homeInNanoYoTonikaku, set by RunnerController at a run: the cheer; once each.
+        if (dakyuuUttaStartRun && soundNameVoice1 == "") DoomKoukaOn1();
+        if (homeInNanoYoTonikaku && soundNameVoice2 == "") DoomKoukaOn2();
+
+        // genzaiYasyu, set by Yasyu when a fielder takes the ball: the fielder's picture; once.
+        if (genzaiYasyu != 0 && ganzaiYasyuFacetex2D == null) ClickOpenImageButton();
+
+        // The play's end: a fielder has held the ball (darekaBallMotteru) for the call's time with every runner standing,
+        // or teishiTime8 has passed since the hit, pickoff or steal; once (sceneIdouSekyo). After the game (VsController.gameAndSet) Title or, in the final, Ending.
+        if (!sceneIdouSekyo && (darekaBallMotteru && passedTime5 > hyoujiTime && Tomatteru(runner1) && Tomatteru(runner2) && Tomatteru(runner3)
+            && Tomatteru(runner4) && Tomatteru(runner5) && Tomatteru(runner6) && Tomatteru(runner7) && Tomatteru(runner8) && Tomatteru(runner9)
+            || (ballCtrl.dakyuuUtta || yasyuNiSirei) && passedTime > teishiTime8))
+        {
+            sceneIdouSekyo = true;
+            BattingIdou();
+            if (VsController.gameAndSet && TitleDropDownManager.final) IdouEnding();
+            else if (VsController.gameAndSet) IdouTitle();
+        }
+    }
+
+    // A runner stands when he is at his start spot, on a base, at the bench or parked (25).
+    bool Tomatteru(RunnerController r)
+    {
+        return r.syokiIchiModotta || r.runner1st || r.runner2nd || r.runner3rd || r.runnerBench || r.baseCounter == 25;
+    }
+
     void BattingIdou()
     {
         // The per-at-bat flags are cleared before any scene load below. kakuteiRui4 is cleared
@@ -26,6 +140,7 @@ public partial class ZentaiController : MonoBehaviour
         bunt = false;
 
         dakyuPattern = 0;
+        dakyuUtta = false;
         kakuteiRui4 = 0;//2021_8_7。
 
 

@@ -1,6 +1,7 @@
 // The project's start: builds the first scene, then plays it from console commands (see the team contract, "Console").
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using UnityEngine;
 using UnityEngine.UI;
@@ -160,11 +161,15 @@ static class Program
         }
         foreach (GameObject go in Engine.Objects)
         {
-            AudioSource source = go.activeInHierarchy ? go.GetComponent<AudioSource>() : null;
-            if (source == null || !source.isPlaying)
+            if (!go.activeInHierarchy)
                 continue;
-            AudioClip clip = source.clip != null ? source.clip : source.lastOneShot;
-            Console.WriteLine("playing: " + Engine.Path(go) + " " + (clip != null ? clip.name : "-"));
+            foreach (AudioSource source in go.components.OfType<AudioSource>())
+            {
+                if (!source.isPlaying)
+                    continue;
+                AudioClip clip = source.clip != null ? source.clip : source.lastOneShot;
+                Console.WriteLine("playing: " + Engine.Path(go) + " " + (clip != null ? clip.name : "-"));
+            }
         }
     }
 

@@ -5,5 +5,7 @@ static partial class Scenes
 {
     static void Batting()
     {
+        battingDebug = true;
+        Obj("Batting").AddComponent<Batting>();
     }
 }

@@ -9,8 +9,10 @@ static partial class Scenes
     {
         var canvas = Obj("Canvas");
         OpenDialogSaveLoad ods = null;
-        var select = Button("SelectImageButton", canvas, () => ods.ClickOpenImageButton()).gameObject;
+        var selectButton = Button("SelectImageButton", canvas, () => ods.ClickOpenImageButton());
+        var select = selectButton.gameObject;
         ods = select.AddComponent<OpenDialogSaveLoad>();
+        ods.textImage = TeamLabel(selectButton, "Select face picture");
         TeamField(ods, "Canvas", canvas);
 
         // The face picture, as the scene shows it before one is chosen; Reset puts it back.
@@ -20,6 +22,7 @@ static partial class Scenes
         var reset = Button("ResetButton", canvas, null);
         reset.onClick.AddListener(reset.gameObject.AddComponent<Reset>().ResetImage);
         reset.GetComponent<Reset>().motonoTexture = face;
+        ods.textImageDelete = TeamLabel(reset, "Delete face picture");
 
         Obj("NameInputField", canvas).AddComponent<InputField>();
 
@@ -36,17 +39,23 @@ static partial class Scenes
         }
 
         // Music and voices: the button's click opens the dialog, SelectSoundNow tells which slot.
-        foreach (string name in new[] { "SelectButton (Personal Music)", "SelectButton (Random Voice 1)", "SelectButton (Random Voice 2)", "SelectButton (Random Voice 3)" })
+        var sounds = new[] { "Personal Music", "Random Voice 1", "Random Voice 2", "Random Voice 3" };
+        var soundLabels = new[] { "textMusic", "textVoice1", "textVoice2", "textVoice3" };
+        for (int i = 0; i < 4; i++)
         {
-            var button = Button(name, canvas, ods.ClickOpenSoundButton).gameObject;
-            TeamField(button.AddComponent<SelectSoundNow>(), "thisSelectSound", button);
+            var button = Button("SelectButton (" + sounds[i] + ")", canvas, ods.ClickOpenSoundButton);
+            TeamField(button.gameObject.AddComponent<SelectSoundNow>(), "thisSelectSound", button.gameObject);
+            TeamField(ods, soundLabels[i], TeamLabel(button, sounds[i]));
         }
         var play = Button("PlayButton1", canvas, null);
         play.onClick.AddListener(play.gameObject.AddComponent<OngakuSaisei>().Play);
+        ods.textPlay1 = TeamLabel(play, "Play");
         play = Button("PlayButton2", canvas, null);
         play.onClick.AddListener(play.gameObject.AddComponent<OngakuSaisei>().Play2);
+        ods.textPlay2 = TeamLabel(play, "Play");
         play = Button("PlayButton3", canvas, null);
         play.onClick.AddListener(play.gameObject.AddComponent<OngakuSaisei>().Play3);
+        ods.textPlay3 = TeamLabel(play, "Play");
 
         // The pitch-type arrows, named as KyusyuSentakuClick compares them, each the Renderer its field colours.
         var arrows = new[] {
@@ -62,10 +71,10 @@ static partial class Scenes
             TeamField(arrow.AddComponent<KyusyuSentakuClick>(), "thisKyuSyu", arrow);
         }
 
-        Button("SaveButton", canvas, null).onClick.AddListener(canvas.AddComponent<SaveClick>().Save);
-        Button("LoadButton", canvas, null).onClick.AddListener(canvas.AddComponent<LoadClick>().Load);
-        Button("DeleteButton", canvas, null).onClick.AddListener(canvas.AddComponent<DeleteClick>().Delete);
-        Button("ReturnButton", canvas, null).onClick.AddListener(canvas.AddComponent<ReturnClick>().Return);
+        ods.textSave = TeamLabel(Button("SaveButton", canvas, canvas.AddComponent<SaveClick>().Save), "Save and return");
+        Button("LoadButton", canvas, canvas.AddComponent<LoadClick>().Load);
+        ods.textDelete = TeamLabel(Button("DeleteButton", canvas, canvas.AddComponent<DeleteClick>().Delete), "Delete this player");
+        ods.textDontSave = TeamLabel(Button("ReturnButton", canvas, canvas.AddComponent<ReturnClick>().Return), "Return without saving");
 
         ods.KeikokuWindow = TeamKeikoku("KeikokuWindow", canvas);
         ods.KeikokuWindow2 = TeamKeikoku("KeikokuWindow2", canvas);

@@ -34,17 +34,29 @@ static partial class Scenes
         TeamField(power.gameObject.AddComponent<DropDownClick>(), "thisDropDown", power.gameObject);
         TeamField(ddm, "dropdown10", power);
 
-        Button("SaveButton", canvas, null).onClick.AddListener(canvas.AddComponent<SaveClickTeam>().Save);
-        Button("LoadButton", canvas, null).onClick.AddListener(canvas.AddComponent<LoadClickTeam>().Load);
-        Button("DeleteButton", canvas, null).onClick.AddListener(canvas.AddComponent<DeleteClickTeam>().Delete);
-        Button("ReturnButton", canvas, null).onClick.AddListener(canvas.AddComponent<ReturnClickTeam>().Return);
-        Button("TeamMusicButton", canvas, ddm.ClickOpenSoundButton);
+        // The buttons, labelled by the texts that Start turns into Japanese.
+        var save = Button("SaveButton", canvas, canvas.AddComponent<SaveClickTeam>().Save);
+        Button("LoadButton", canvas, canvas.AddComponent<LoadClickTeam>().Load);
+        var delete = Button("DeleteButton", canvas, canvas.AddComponent<DeleteClickTeam>().Delete);
+        var back = Button("ReturnButton", canvas, canvas.AddComponent<ReturnClickTeam>().Return);
+        var music = Button("TeamMusicButton", canvas, ddm.ClickOpenSoundButton);
+        ddm.textSave = TeamLabel(save, "Save and return");
+        ddm.textDontSave = TeamLabel(back, "Return without saving");
+        ddm.textDelete = TeamLabel(delete, "Delete this team");
+        ddm.textTeamMusic = TeamLabel(music, "Select team music");
 
         ddm.KeikokuWindow = TeamKeikoku("KeikokuWindow", canvas);
         ddm.KeikokuWindow2 = TeamKeikoku("KeikokuWindow2", canvas);
         Fill(ddm);
         ddm.KeikokuWindow.SetActive(false);
         ddm.KeikokuWindow2.SetActive(false);
+    }
+
+    static Text TeamLabel(Button button, string text)
+    {
+        var label = button.GetComponentInChildren<Text>();
+        label.text = text;
+        return label;
     }
 
     // Sets a serialized field of c, private ones too.
@@ -62,15 +74,15 @@ static partial class Scenes
         if (name == "KeikokuWindow")
         {
             var k = window.AddComponent<KeikokuWindow>();
-            yes = Button("yesButton", window, k.onYesClick);
-            no = Button("noButton", window, k.onNoClick);
+            yes = Button("Yes", window, k.onYesClick);
+            no = Button("No", window, k.onNoClick);
             keikoku = k;
         }
         else
         {
             var k = window.AddComponent<KeikokuWindow2>();
-            yes = Button("yesButton", window, k.onYesClick);
-            no = Button("noButton", window, k.onNoClick);
+            yes = Button("Yes", window, k.onYesClick);
+            no = Button("No", window, k.onNoClick);
             keikoku = k;
         }
         TeamField(keikoku, "yesButton", yes);

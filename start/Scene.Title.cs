@@ -8,10 +8,10 @@ static partial class Scenes
 {
     static void Title()
     {
-        // Sets a private [SerializeField], as the Inspector does.
+        // Sets a serialized field by name, as the Inspector does.
         void Set(Component c, string field, object value)
         {
-            c.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, value);
+            c.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(c, value);
         }
 
         var canvas = Obj("Canvas");
@@ -30,62 +30,27 @@ static partial class Scenes
         var menu = ddm.target2;
 
         // Slot dropdowns: option 0 takes the slot's team name in Start; "New Team" is the scene's own choice.
-        var dropdowns = new Dropdown[7];
-        for (int i = 0; i < 7; i++)
+        // Slot icons: clicking 1..6 opens the team editor. Toggles: 1..6 my team, 7 English.
+        for (int i = 1; i <= 7; i++)
         {
-            var go = Obj("Dropdown" + (i + 1), menu);
+            var go = Obj("Dropdown" + i, menu);
             var dd = go.AddComponent<Dropdown>();
             dd.AddOptions(new List<string> { "Select", "New Team" });
             dd.onValueChanged.AddListener(v => ddm.ChangeTeam());
-            var click = go.AddComponent<TitleDropDownClick>();
-            Set(click, "thisDropDown", go);
-            dropdowns[i] = dd;
-        }
-        Set(ddm, "dropdown1", dropdowns[0]);
-        Set(ddm, "dropdown2", dropdowns[1]);
-        Set(ddm, "dropdown3", dropdowns[2]);
-        Set(ddm, "dropdown4", dropdowns[3]);
-        Set(ddm, "dropdown5", dropdowns[4]);
-        Set(ddm, "dropdown6", dropdowns[5]);
-        Set(ddm, "dropdown7", dropdowns[6]);
+            Set(go.AddComponent<TitleDropDownClick>(), "thisDropDown", go);
+            Set(ddm, "dropdown" + i, dd);
 
-        // Slot icons; clicking 1..6 opens the team editor.
-        var outputs = new RawImage[7];
-        for (int i = 0; i < 7; i++)
-        {
-            var go = Obj("RawImage" + (i + 1), menu);
-            outputs[i] = go.AddComponent<RawImage>();
-            if (i < 6)
-                Set(go.AddComponent<TitleImageClick>(), "thisRawImage", go);
+            var raw = Obj("RawImage" + i, menu);
+            Set(ddm, "output" + i, raw.AddComponent<RawImage>());
+            if (i <= 6)
+                Set(raw.AddComponent<TitleImageClick>(), "thisRawImage", raw);
         }
-        ddm.output1 = outputs[0];
-        ddm.output2 = outputs[1];
-        ddm.output3 = outputs[2];
-        ddm.output4 = outputs[3];
-        ddm.output5 = outputs[4];
-        ddm.output6 = outputs[5];
-        ddm.output7 = outputs[6];
-
-        // My-team toggles 1..6, 7 = English, 8.
-        var toggles = new Toggle[8];
-        for (int i = 0; i < 8; i++)
-            toggles[i] = Obj("Toggle" + (i + 1), menu).AddComponent<Toggle>();
-        ddm.toggle1 = toggles[0];
-        ddm.toggle2 = toggles[1];
-        ddm.toggle3 = toggles[2];
-        ddm.toggle4 = toggles[3];
-        ddm.toggle5 = toggles[4];
-        ddm.toggle6 = toggles[5];
-        ddm.toggle7 = toggles[6];
-        ddm.toggle8 = toggles[7];
+        for (int i = 1; i <= 8; i++)
+            Set(ddm, "toggle" + i, Obj("Toggle" + i, menu).AddComponent<Toggle>());
 
         // League table.
-        var table = new GameObject[36];
-        for (int i = 0; i < 36; i++)
-            table[i] = WithText("text" + (i + 1), canvas);
-        var f = typeof(TitleDropDownManager);
-        for (int i = 0; i < 36; i++)
-            f.GetField("text" + (i + 1)).SetValue(ddm, table[i]);
+        for (int i = 1; i <= 36; i++)
+            Set(ddm, "text" + i, WithText("text" + i, canvas));
 
         var frontPanel = WithImage("frontPanel", canvas);
         ddm.frontPanel = frontPanel;

@@ -45,12 +45,12 @@ namespace CI.QuickSave
             return new QuickSaveWriter(root, settings);
         }
 
-        // Adds or replaces a key; a Texture2D is kept as Base64 PNG.
+        // Adds or replaces a key; a Texture2D is kept as its name and Base64 PNG (read back as a Texture2D).
         public QuickSaveWriter Write<T>(string key, T value)
         {
             object v = value;
             if (v is Texture2D tex)
-                _items[key] = Convert.ToBase64String(ImageConversion.EncodeToPNG(tex));
+                _items[key] = new JObject { ["name"] = tex.name, ["png"] = Convert.ToBase64String(ImageConversion.EncodeToPNG(tex)) };
             else
                 _items[key] = v == null ? JValue.CreateNull() : JToken.FromObject(v);
             return this;
@@ -104,6 +104,8 @@ namespace CI.QuickSave
             JToken token;
             if (!_items.TryGetValue(key, out token))
                 throw new QuickSaveException("Key does not exist: " + key);
+            if (typeof(T) == typeof(Texture2D))
+                return (T)(object)(token.Type == JTokenType.Null ? null : Texture2D.Decode(Convert.FromBase64String((string)token["png"]), (string)token["name"]));
             return token.ToObject<T>();
         }
     }

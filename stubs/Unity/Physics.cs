@@ -18,11 +18,11 @@ namespace UnityEngine
         public float gravityScale { get; set; } = 1f;
         public RigidbodyType2D bodyType { get; set; }
         public RigidbodyConstraints2D constraints { get; set; }
+        public float mass { get; set; } = 1f;
 
-        // Mass 1.
         public void AddForce(Vector2 force, ForceMode2D mode = ForceMode2D.Force)
         {
-            velocity += mode == ForceMode2D.Impulse ? force : force * Time.fixedDeltaTime;
+            velocity += (mode == ForceMode2D.Impulse ? force : force * Time.fixedDeltaTime) / mass;
         }
     }
 
