@@ -72,7 +72,7 @@ static partial class Scenes
         }
 
         ods.textSave = TeamLabel(Button("SaveButton", canvas, canvas.AddComponent<SaveClick>().Save), "Save and return");
-        Button("LoadButton", canvas, canvas.AddComponent<LoadClick>().Load);
+        TeamLabel(Button("LoadButton", canvas, canvas.AddComponent<LoadClick>().Load), "Load");
         ods.textDelete = TeamLabel(Button("DeleteButton", canvas, canvas.AddComponent<DeleteClick>().Delete), "Delete this player");
         ods.textDontSave = TeamLabel(Button("ReturnButton", canvas, canvas.AddComponent<ReturnClick>().Return), "Return without saving");
 

@@ -36,7 +36,7 @@ static partial class Scenes
 
         // The buttons, labelled by the texts that Start turns into Japanese.
         var save = Button("SaveButton", canvas, canvas.AddComponent<SaveClickTeam>().Save);
-        Button("LoadButton", canvas, canvas.AddComponent<LoadClickTeam>().Load);
+        TeamLabel(Button("LoadButton", canvas, canvas.AddComponent<LoadClickTeam>().Load), "Load");
         var delete = Button("DeleteButton", canvas, canvas.AddComponent<DeleteClickTeam>().Delete);
         var back = Button("ReturnButton", canvas, canvas.AddComponent<ReturnClickTeam>().Return);
         var music = Button("TeamMusicButton", canvas, ddm.ClickOpenSoundButton);
