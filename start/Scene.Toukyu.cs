@@ -94,6 +94,7 @@ static partial class Scenes
 
         dasya.transform.localPosition = new Vector3(-242f, -155.0557f, 0);
         pointer.transform.localPosition = new Vector3(0, -243f, 0);
+        // The ball flies about 240 above its shadow, so it is at y -160 while the shadow is in the band.
         pointerRed.transform.localPosition = new Vector3(0, -160f, 0);
         toumei.transform.localPosition = new Vector3(-110f, -95f, 0);
         shadow.transform.localPosition = new Vector3(-110f, -95f, 0);
@@ -137,6 +138,8 @@ static partial class Scenes
         tousyuCtrl.target3 = shadow.transform;
         tousyuCtrl.target4 = toumei.transform;
         tousyuCtrl.target6 = boundBall.transform;
+        // The Inspector's speed factor (0 = the ball never moves): the slowest pitch reaches the
+        // zone line (y -550) before its call at 2 s, the ball (30 px) moves less than a bat zone a frame.
         tousyuCtrl.sokudoKakeru = 15000f;
         Fill(tousyuCtrl);
 

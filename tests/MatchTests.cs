@@ -32,6 +32,21 @@ public class MatchTests
     }
 
     [Fact]
+    public void ASavedTeamPlaysWithItsSavedPlayers()
+    {
+        var dir = Play.NewDir();
+        // Team "Tigers" in title slot 4 with a made player "Taro" first in its order.
+        var output = Play.Run("Title", "wait 1\nclick RawImage4\nwait 1\ntype TeamNameInputField Tigers\nchoose Canvas/Dropdown1 1\n"
+            + "click Canvas/RawImage1\nwait 1\ntype NameInputField Taro\nclick Canvas/SaveButton\nwait 1\nclick Canvas/SaveButton\nwait 8\n"
+            + "click " + Menu + "Toggle4\nclick " + Menu + "PlayBall\nwait 1\nshow\nquit\n", dir);
+
+        Assert.StartsWith("Toukyu", Shows(output).Last());
+        Assert.DoesNotContain("exception", output);
+        // ScoreBoard read the team file and then the player's file.
+        Assert.Contains("この打順のバッターの名前は。Taro", File.ReadAllText(Path.Combine(dir, "Player.log")));
+    }
+
+    [Fact]
     public void ASwingOnTimeMeetsTheBallAndALateOneIsAStrike()
     {
         var hit = Shows(Play.Run("Title", PlayBall + "wait 4.3\nkey Jump\nwait 2.5\nshow\nquit\n", Play.NewDir()));
