@@ -308,6 +308,12 @@ public partial class VsController : MonoBehaviour
     void Start()
     {
         dasyaCtrl = GameObject.Find("Dasya").GetComponent<Dasya>();
+        // A third out made in the Dome changes the half-inning, as a third strikeout does (Dasya then reloads Toukyu).
+        if (ZentaiController.inningChangeYobi)
+        {
+            ZentaiController.inningChangeYobi = false;
+            dasyaCtrl.Invoke("InningChange", 0);
+        }
         runner1 = GameObject.Find("Runner1").GetComponent<RunnerController2>();
         runner2 = GameObject.Find("Runner2").GetComponent<RunnerController2>();
         runner3 = GameObject.Find("Runner3").GetComponent<RunnerController2>();

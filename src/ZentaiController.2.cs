@@ -7,6 +7,7 @@ using Ookii.Dialogs;
 
 using UnityEngine.Networking;
 using System;
+using System.Linq;
 
 public partial class ZentaiController : MonoBehaviour
 {
@@ -48,6 +49,45 @@ public partial class ZentaiController : MonoBehaviour
         toumeiCtrl.angleZ = dakyuKakudo;
         toumeiCtrl.sokudo = dakyuSokudo;
         boundCtrl.hikusa = dakyuHikusa;
+
+        // A runner whose number a base holds (kakuteiRui1..3) starts on it: state 18 puts a runner on his confirmed base.
+        foreach (var r in Runners())
+        {
+            r.kakuteiRui = r.runnerNo == kakuteiRui1 ? 1 : r.runnerNo == kakuteiRui2 ? 2 : r.runnerNo == kakuteiRui3 ? 3 : 0;
+            if (r.kakuteiRui != 0) r.baseCounter = 18;
+        }
+        outCountMae = outCount;
+    }
+
+    RunnerController[] Runners()
+    {
+        return new[] { runner1, runner2, runner3, runner4, runner5, runner6, runner7, runner8, runner9 };
+    }
+
+    Yasyu[] Yasyus()
+    {
+        return new[] { yasyu1, yasyu2, yasyu3, yasyu4, yasyu5, yasyu6, yasyu7, yasyu8, yasyu9 };
+    }
+
+    // Where the batted ball comes down (zahyouX, zahyouY), from its impulses, masses and gravity, and where its line
+    // crosses the rows of first and third, second and short, the pitcher, centre, right and left (zahyouX1..5).
+    void Rakka()
+    {
+        var rbToumei = toumeiCtrl.GetComponent<Rigidbody2D>();
+        var rbBound = boundCtrl.GetComponent<Rigidbody2D>();
+        float vUp = boundCtrl.shoot * boundCtrl.shitani / boundCtrl.hikusa / rbBound.mass;
+        float kyori = toumeiCtrl.speed * toumeiCtrl.sokudo / rbToumei.mass * 2f * vUp / (9.81f * rbBound.gravityScale);
+        Vector3 p = toumeiCtrl.transform.localPosition;
+        float c = Mathf.Cos(toumeiCtrl.angleZ * Mathf.Deg2Rad), s = Mathf.Sin(toumeiCtrl.angleZ * Mathf.Deg2Rad);
+        zahyouX = p.x + c * kyori;
+        zahyouY = p.y + s * kyori;
+        // A ball along the ground line (0 or 180) crosses no row: the columns stay on home's.
+        float k = s != 0 ? c / s : 0;
+        zahyouX1 = p.x + (yasyu1.transform.localPosition.y - p.y) * k;
+        zahyouX2 = p.x + (yasyu2.transform.localPosition.y - p.y) * k;
+        zahyouX3 = p.x + (yasyu8.transform.localPosition.y - p.y) * k;
+        zahyouX4 = p.x + (yasyu6.transform.localPosition.y - p.y) * k;
+        zahyouX5 = p.x + (yasyu5.transform.localPosition.y - p.y) * k;
     }
 
     void Update()
@@ -78,25 +118,97 @@ public partial class ZentaiController : MonoBehaviour
             yasyuNiSirei = true;
         }
 
-        // flyCatch, set by Yasyu, during a steal: the stealing runners go back; once (flyOutDayo).
-        if (!flyOutDayo && flyCatch && (tourui1 || tourui2 || tourui3))
+        // rui1..4niRunner: the runner standing on first, second, third, home (his runner1st/2nd/3rd/runnerHome), not one gone off (16, 17, 25).
+        rui1niRunner = rui2niRunner = rui3niRunner = rui4niRunner = 0;
+        foreach (var r in Runners())
+        {
+            if (r.baseCounter == 16 || r.baseCounter == 17 || r.baseCounter == 25) continue;
+            if (r.runner1st) rui1niRunner = r.runnerNo;
+            if (r.runner2nd) rui2niRunner = r.runnerNo;
+            if (r.runner3rd) rui3niRunner = r.runnerNo;
+            if (r.runnerHome) rui4niRunner = r.runnerNo;
+        }
+
+        // dakyuuUttaStartRun, set by Ball at the hit: the batter (runner hontouNoDajyun) runs, to wait short of first (24) for the call.
+        if (dakyuuUttaStartRun && Runners()[hontouNoDajyun - 1].baseCounter == -1) Runners()[hontouNoDajyun - 1].baseCounter = 24;
+
+        // yasyuStartSeyo, set by Ball.Shoot for the batted ball: the fielders go for where it comes down; with comYasyu off
+        // the one nearest to it is the player's (genzaiYasyu).
+        if (yasyuStartSeyo)
+        {
+            yasyuStartSeyo = false;
+            Rakka();
+            foreach (var y in Yasyus()) y.DakyuWoOu();
+            if (!comYasyu) genzaiYasyu = Yasyus().OrderBy(y => Vector2.Distance(y.transform.localPosition, new Vector2(zahyouX, zahyouY))).First().syubiIchi;
+        }
+        // ballOneBound with Ball.dakyuuUtta before any catch: a grounder; the runners on first, second and third go, and the fielders
+        // go for it, fast if dakyuSokudo is over 2.5 (as BallToumei slows it) or slow; once (goroWoOu), for the runners on base then.
+        if (ballOneBound && ballCtrl.dakyuuUtta && !goroCatch && !flyCatch && !goroWoOu)
+        {
+            goroWoOu = true;
+            GoroGo1yobi();
+            GoroGo2yobi();
+            GoroGo3yobi();
+            foreach (var y in Yasyus())
+            {
+                if (dakyuSokudo > 2.5f) y.HayaiGoroWoOu();
+                else y.OsoiGoroWoOu();
+            }
+        }
+
+        // dai1Hantei from where the batted ball first bounced (ballOneBoundBasho 1 infield, 2 outfield: fair; 3 foul ground),
+        // or from the zone behind the fence it cleared (fenceOver with fenceHomeRunTrigger or fenceFoulTrigger).
+        if (dai1Hantei == "" && ballCtrl.dakyuuUtta)
+        {
+            if (ballOneBoundBasho == 1 || ballOneBoundBasho == 2 || toumeiCtrl.fenceOver && fenceHomeRunTrigger) dai1Hantei = "fair";
+            else if (ballOneBoundBasho == 3 || toumeiCtrl.fenceOver && fenceFoulTrigger) dai1Hantei = "foul";
+        }
+        // A foul: every runner in play goes back to his confirmed base (18, as FoulButtonClick), and a strike is added
+        // ("ストライクは1つ増え", Dasya.3.cs) short of the third; once.
+        if (dai1Hantei == "foul" && imaNoHantei != "foul")
+        {
+            imaNoHantei = "foul";
+            if (VsController.strikeCount < 2) VsController.strikeCount++;
+            foreach (var r in Runners())
+            {
+                if (r.baseCounter == 25) continue;
+                r.syokiIchiModotta = false;
+                r.baseCounter = 18;
+            }
+        }
+        else if (dai1Hantei == "fair" && imaNoHantei != "fair" && imaNoHantei != "out" && ballCtrl.dakyuuUtta)
+        {
+            imaNoHantei = "fair";
+        }
+
+        // flyCatch, set by Yasyu for a batted ball caught before it bounced: the batter is out (17, as in ShingouMachiOut)
+        // and stealing runners go back; once (flyOutDayo).
+        if (!flyOutDayo && flyCatch && ballCtrl.dakyuuUtta)
         {
             if (tourui1) Tourui1RunnerStop();
             if (tourui2) Tourui2RunnerStop();
             if (tourui3) Tourui3RunnerStop();
+            Runners()[hontouNoDajyun - 1].baseCounter = 17;
+            outCount++;
             flyOutDayo = true;
         }
-
-        // ballOneBound with Ball.dakyuuUtta and no fly catch: the batted ball bounced, the runners on first, second and third go; once each (goroGo1..3).
-        if (ballOneBound && ballCtrl.dakyuuUtta && !flyCatch && !goroGo1) GoroGo1yobi();
-        if (ballOneBound && ballCtrl.dakyuuUtta && !flyCatch && !goroGo2) GoroGo2yobi();
-        if (ballOneBound && ballCtrl.dakyuuUtta && !flyCatch && !goroGo3) GoroGo3yobi();
 
         // shinGouMachi, set by RunnerController when the batter-runner waits short of first.
         if (shinGouMachi) ShingouMachiOut();
 
-        // outCount 3: the runners and the bases are reset; once (runnerResetOK).
+        // An out (outCount up) shows as the call; outCount 3 is the third out (hontouHa3out): the runners and the bases are reset; once (runnerResetOK).
+        if (outCount > outCountMae) imaNoHantei = "out";
+        outCountMae = outCount;
+        if (outCount >= 3) hontouHa3out = true;
         if (outCount >= 3 && !runnerResetOK) RunnerReset();
+
+        // dareGaHomeIn, set by RunnerController when a run counts: the batting side scores (A in "1a" and "end", as Dasya's walk); once a runner (dareGaHomeInNow).
+        if (dareGaHomeIn != 0 && dareGaHomeIn != dareGaHomeInNow)
+        {
+            dareGaHomeInNow = dareGaHomeIn;
+            if (inning == "1a" || inning == "end") scoreTeamA++;
+            else scoreTeamB++;
+        }
 
         // dakyuuUttaStartRun, set by Ball at the hit: the bat's sound; homeInNanoYoTonikaku, set by RunnerController at a run: the cheer; once each.
         if (dakyuuUttaStartRun && soundNameVoice1 == "") DoomKoukaOn1();
@@ -112,6 +224,26 @@ public partial class ZentaiController : MonoBehaviour
             || (ballCtrl.dakyuuUtta || yasyuNiSirei) && passedTime > teishiTime8))
         {
             sceneIdouSekyo = true;
+            // The bases: each runner not gone off (16, 17, 25) on the base he stands on (runner1st/2nd/3rd), else on his
+            // confirmed base (kakuteiRui); after a fair ball or a fly out the next batter comes up (as Dasya after a strikeout).
+            kakuteiRui1 = kakuteiRui2 = kakuteiRui3 = 0;
+            foreach (var r in Runners())
+            {
+                if (r.baseCounter == 16 || r.baseCounter == 17 || r.baseCounter == 25) continue;
+                int rui = r.runner1st ? 1 : r.runner2nd ? 2 : r.runner3rd ? 3 : r.kakuteiRui;
+                if (rui == 1) kakuteiRui1 = r.runnerNo;
+                if (rui == 2) kakuteiRui2 = r.runnerNo;
+                if (rui == 3) kakuteiRui3 = r.runnerNo;
+            }
+            if (!debugMode && ballCtrl.dakyuuUtta && (dai1Hantei == "fair" || flyOutDayo))
+            {
+                VsController.strikeCount = 0;
+                VsController.ballCount = 0;
+                dajyun = dajyun >= 9 ? 1 : dajyun + 1;
+                if (inning == "1a" || inning == "end") dajyunA = dajyun;
+                else dajyunB = dajyun;
+            }
+            if (hontouHa3out) inningChangeYobi = true;
             BattingIdou();
             if (VsController.gameAndSet && TitleDropDownManager.final) IdouEnding();
             else if (VsController.gameAndSet) IdouTitle();

@@ -708,6 +708,10 @@ public partial class ZentaiController : MonoBehaviour
     bool goroGo2;
 
     bool goroGo3;
+    bool goroWoOu;
+    int outCountMae;
+    // Set at a third out made here; the next Toukyu changes the half-inning (Dasya.InningChange).
+    public static bool inningChangeYobi;
 
     [NonSerialized]
     public bool shinGouMachi;

@@ -5,7 +5,7 @@ using UnityEngine.Events;
 static partial class Scenes
 {
     // Layers of the Dome: the ball's shadow (and the bats and the height simulation's ground), fences, bases, bench, overrun and short-of-first points.
-    const int ShadowLayer = 8, FenceLayer = 9, Base1Layer = 10, Base2Layer = 11, Base3Layer = 12, Base4Layer = 13, BenchLayer = 14, KakenukeLayer = 15, TemaeLayer = 16;
+    const int ShadowLayer = 8, FenceLayer = 9, Base1Layer = 10, Base2Layer = 11, Base3Layer = 12, Base4Layer = 13, BenchLayer = 14, KakenukeLayer = 15, TemaeLayer = 16, GroundLayer = 17, ShadowPointLayer = 18;
 
     // Set by the Batting scene: the Dome it opens next runs in ZentaiController's debug mode (Jump bats, BattingIdou goes back to Batting).
     static bool battingDebug;
@@ -16,7 +16,9 @@ static partial class Scenes
         // so the Inspector speeds of runners and fielders and the heights' gravity (about 320 a second squared) are in the same units.
         var canvas = Obj("Canvas");
         var zentai = canvas.AddComponent<ZentaiController>();
+        // The match's fielders are the computer's; in the Batting scene's practice the player fields.
         zentai.debugMode = battingDebug;
+        zentai.comYasyu = !battingDebug;
         battingDebug = false;
 
         // The bases, the points the runners and fielders run to, the bench. A base's box takes in a fielder's base cast
@@ -32,10 +34,11 @@ static partial class Scenes
         var temae = Zone("Base1Temae", canvas, 440, 0, 40, 40, TemaeLayer);
         var bench3 = Zone("Bench3", canvas, -720, -380, 100, 100, BenchLayer);
         var bench1 = Zone("Bench1", canvas, 720, -380, 100, 100, BenchLayer);
-        var cover1 = At(Obj("Cover1", canvas), 528, 130);
-        var cover2 = At(Obj("Cover2", canvas), 0, 514);
-        var cover3 = At(Obj("Cover3", canvas), -528, 130);
-        var cover4 = At(Obj("Cover4", canvas), 0, -251);
+        // The points a fielder covers a base from are 80 below where Yasyu checks he has arrived.
+        var cover1 = At(Obj("Cover1", canvas), 528, 50);
+        var cover2 = At(Obj("Cover2", canvas), 0, 434);
+        var cover3 = At(Obj("Cover3", canvas), -528, 50);
+        var cover4 = At(Obj("Cover4", canvas), 0, -331);
 
         // Fences: the side walls (x beyond 621), the backnet (below -301) and the outfield fence (beyond 666 and round to 1700).
         Zone("FenceLeft", canvas, -641, 182, 40, 968, FenceLayer);
@@ -48,22 +51,32 @@ static partial class Scenes
         // The ball: the ground ball (BallToumei), its shadow, its height (BoundBall) on a column off the field, the ball drawn, the bats.
         var toumeiGo = At(Obj("BallToumei", canvas), 0, -338.4338f);
         var toumei = toumeiGo.AddComponent<BallToumei>();
-        toumeiGo.AddComponent<Rigidbody2D>().gravityScale = 0;
-        var boundGo = At(Obj("BoundBall", canvas), -2200, 0);
+        Body(toumeiGo, 0, 0.000389f);
+        var boundGo = At(Obj("BoundBall", canvas), -2200, -299.7304f);
         var bound = boundGo.AddComponent<BoundBall>();
-        boundGo.AddComponent<Rigidbody2D>().gravityScale = 32.6f;
-        Zone("Ground", canvas, -2200, -579.7304f, 400, 500, ShadowLayer);
+        Body(boundGo, 32.6f, 0.00025f);
+        // The ground the heights fall on (top at -329.7304, height 0), solid and bouncy, under the ball's and the dives' columns.
+        var ground = Zone("Ground", canvas, -2350, -579.7304f, 800, 500, ShadowLayer).GetComponent<BoxCollider2D>();
+        ground.isTrigger = false;
+        ground.bounciness = 0.5f;
         // The shadow's box is the reach of a fielder's catch cast (radius 0.8, 1 down) in these units.
         var kageGo = Zone("BallShadow", canvas, 0, -338.4338f, 180, 280, ShadowLayer);
         kageGo.GetComponent<BoxCollider2D>().offset = new Vector2(0, 50);
         var kageRenderer = kageGo.AddComponent<SpriteRenderer>();
         var kage = kageGo.AddComponent<BallKage>();
+        // The shadow's own spot, the part of it that touches the ground zones.
+        var kagePoint = Obj("BallShadowPoint", kageGo);
+        kagePoint.transform.localPosition = Vector3.zero;
+        kagePoint.layer = ShadowPointLayer;
+        kagePoint.AddComponent<BoxCollider2D>().isTrigger = true;
         var ballGo = Obj("Ball", canvas);
         var ballRenderer = ballGo.AddComponent<SpriteRenderer>();
         var ball = ballGo.AddComponent<Ball>();
         var batGo = Zone("BaseballBat", canvas, 0, -299.7304f, 20, 20, ShadowLayer);
         var bat = batGo.AddComponent<BaseballBat>();
+        // The height's bat holds the height up at takasa until the shot switches it off (BoundBaseballBat puts it 8.7034 below).
         var boundBatGo = Obj("BoundBaseballBat", canvas);
+        boundBatGo.AddComponent<BoxCollider2D>().size = new Vector2(20, 17.4068f);
         var boundBat = boundBatGo.AddComponent<BoundBaseballBat>();
 
         toumei.target2 = boundGo.transform;
@@ -83,15 +96,15 @@ static partial class Scenes
         // The dive simulators: heights on their own columns, the dive's ground move.
         var boundYasyuGo = At(Obj("BoundYasyu", canvas), -2400, 0);
         boundYasyuGo.AddComponent<BoundYasyu>();
-        boundYasyuGo.AddComponent<Rigidbody2D>().gravityScale = 32.6f;
+        Body(boundYasyuGo, 32.6f, 0.000625f);
         var boundYasyu2Go = At(Obj("BoundYasyu2", canvas), -2500, 0);
         boundYasyu2Go.AddComponent<BoundYasyu2>();
-        boundYasyu2Go.AddComponent<Rigidbody2D>().gravityScale = 32.6f;
+        Body(boundYasyu2Go, 32.6f, 0.000625f);
         var yasyuToumeiGo = Obj("YasyuToumei", canvas);
-        yasyuToumeiGo.AddComponent<Rigidbody2D>().gravityScale = 0;
+        Body(yasyuToumeiGo, 0, 0.0001f);
         Fill(yasyuToumeiGo.AddComponent<YasyuToumei>());
         var yasyuToumei2Go = Obj("YasyuToumei2", canvas);
-        yasyuToumei2Go.AddComponent<Rigidbody2D>().gravityScale = 0;
+        Body(yasyuToumei2Go, 0, 0.0001f);
         Fill(yasyuToumei2Go.AddComponent<YasyuToumei2>());
 
         // The camera follows the shadow within the field; the call's text follows the camera.
@@ -108,12 +121,24 @@ static partial class Scenes
         hantei.henkouText = hanteiGo.GetComponent<UnityEngine.UI.Text>();
         hantei.tsuisouCamara = cameraGo;
 
-        // The ground zones, each relaying to its BallKage method.
-        Ground("NaiyaTrigger", canvas, 0, 61, 1056, 798, kage.NaiyaTrigger);
-        Ground("GaiyaTrigger", canvas, 0, 1120, 2560, 1200, kage.GaiyaTrigger);
+        // The ground zones, each relaying to its BallKage method, are touched only by the shadow's spot (the layer matrix).
+        // In strips 48 wide: foul ground up to the foul lines (home (0,-331) to first (528,50) and to third), the infield up to
+        // the lines from first and third to second (0,434), the outfield from there to the fence; beyond the fences the
+        // foul and home-run zones.
+        for (int layer = 0; layer < 32; layer++)
+            Physics2D.IgnoreLayerCollision(GroundLayer, layer, layer != ShadowPointLayer);
+        for (float x = -600; x <= 600; x += 48)
+        {
+            float foul = -331 + System.Math.Abs(x) * 381 / 528, naiya = System.Math.Max(foul, 434 - System.Math.Abs(x) * 384 / 528);
+            Ground("FoulTrigger", canvas, x, (foul - 400) / 2, 48, foul + 400, kage.FoulTrigger);
+            if (naiya > foul) Ground("NaiyaTrigger", canvas, x, (foul + naiya) / 2, 48, naiya - foul, kage.NaiyaTrigger);
+            Ground("GaiyaTrigger", canvas, x, (naiya + 1720) / 2, 48, 1720 - naiya, kage.GaiyaTrigger);
+        }
+        Ground("GaiyaTrigger", canvas, -962, 1193, 676, 1054, kage.GaiyaTrigger);
+        Ground("GaiyaTrigger", canvas, 962, 1193, 676, 1054, kage.GaiyaTrigger);
         Ground("FenceHomeRunTrigger", canvas, 0, 1900, 2800, 280, kage.FenceHomeRunTrigger);
-        Ground("FoulTrigger", canvas, -605, 182, 32, 968, kage.FoulTrigger);
-        Ground("FoulTrigger", canvas, 605, 182, 32, 968, kage.FoulTrigger);
+        Ground("FenceHomeRunTrigger", canvas, -1460, 1193, 280, 1054, kage.FenceHomeRunTrigger);
+        Ground("FenceHomeRunTrigger", canvas, 1460, 1193, 280, 1054, kage.FenceHomeRunTrigger);
         Ground("FenceFoulTrigger", canvas, -800, 182, 280, 968, kage.FenceFoulTrigger);
         Ground("FenceFoulTrigger", canvas, 800, 182, 280, 968, kage.FenceFoulTrigger);
 
@@ -127,8 +152,9 @@ static partial class Scenes
             go.AddComponent<Rigidbody2D>().gravityScale = 0;
             go.AddComponent<Animator>();
             go.AddComponent<SpriteRenderer>();
-            go.AddComponent<CapsuleCollider2D>();
+            go.AddComponent<CapsuleCollider2D>().isTrigger = true;
             var y = go.AddComponent<Yasyu>();
+            y.sokudo = 5;
             y.syubiIchi = i + 1;
             y.sensyuNo = i + 1;
             y.speed = 300;
@@ -159,7 +185,7 @@ static partial class Scenes
             go.AddComponent<Rigidbody2D>();
             go.AddComponent<Animator>();
             go.AddComponent<SpriteRenderer>();
-            go.AddComponent<BoxCollider2D>();
+            go.AddComponent<BoxCollider2D>().isTrigger = true;
             var r = go.AddComponent<RunnerController>();
             r.runnerNo = i + 1;
             r.speed = 200;
@@ -221,14 +247,29 @@ static partial class Scenes
     {
         var go = At(Obj(name, parent), x, y);
         go.layer = layer;
-        go.AddComponent<BoxCollider2D>().size = new Vector2(w, h);
+        var box = go.AddComponent<BoxCollider2D>();
+        box.size = new Vector2(w, h);
+        box.isTrigger = true;
         return go;
+    }
+
+    // A body of that gravity and mass; one that falls gets a small solid box, its bottom at the body's centre,
+    // so that it comes to rest with its centre on the ground (its start height, where the dives end).
+    static void Body(GameObject go, float gravityScale, float mass)
+    {
+        var rb = go.AddComponent<Rigidbody2D>();
+        rb.gravityScale = gravityScale;
+        rb.mass = mass;
+        if (gravityScale == 0) return;
+        var box = go.AddComponent<BoxCollider2D>();
+        box.size = new Vector2(0.2f, 0.2f);
+        box.offset = new Vector2(0, 0.1f);
     }
 
     // A ground zone whose GroundTrigger relays to a BallKage method.
     static void Ground(string name, GameObject parent, float x, float y, float w, float h, UnityAction<Collider2D> method)
     {
-        var trigger = Zone(name, parent, x, y, w, h, 0).AddComponent<GroundTrigger>();
+        var trigger = Zone(name, parent, x, y, w, h, GroundLayer).AddComponent<GroundTrigger>();
         trigger.onColliderStay2D = new UnityEvent<Collider2D>();
         trigger.onColliderStay2D.AddListener(method);
     }

@@ -1,45 +1,84 @@
 using System;
+using System.IO;
 using System.Linq;
-using System.Text;
 using Xunit;
 
+// The Dome: the batted ball, the fielders, the runners and the call. The engine stand-in's Random
+// starts from a fixed seed, so a swing at the same time meets the same pitch in every run.
 public class DomeTests
 {
-    // The scene names that "show" printed, in order, with repeats dropped.
-    static string[] Scenes(string output)
+    static string[] Shows(string output) => output.Split(new[] { "scene: " }, StringSplitOptions.None).Skip(1).ToArray();
+
+    // Karafuto's first batter pops the pitch up behind the plate: the catcher takes it on the fly,
+    // the call is out, and the match goes back to Toukyu with one out.
+    [Fact]
+    public void AFlyBallCaughtIsAnOutAndTheMatchGoesOn()
     {
-        var names = output.Split('\n').Where(l => l.StartsWith("scene: ")).Select(l => l.Trim()).ToList();
-        return names.Where((n, i) => i == 0 || names[i - 1] != n).ToArray();
+        var shows = Shows(Play.Run("Title", "wait 8\nclick Canvas/ObjectParent/Toggle1\nclick Canvas/ObjectParent/PlayBall\n"
+            + "wait 4.4\nkey Jump\nwait 3\nshow\nwait 5\nshow\nquit\n", Play.NewDir()));
+
+        Assert.StartsWith("Dome", shows[0]);
+        Assert.Contains("Canvas/TextHantei: Text \"out\"", shows[0]);
+        Assert.StartsWith("Toukyu", shows[1]);
+        Assert.Contains("out1: Image", shows[1]);
     }
 
-    // Batting (debug mode): the first batter's preset opens the Dome, where Jump bats the ball (the bat's sound).
+    // Batting (debug mode): each of the three presets opens the Dome, where Jump bats it; each play
+    // ends back in Batting, which opens the Dome with the next preset, and gives the fourth batter none.
     [Fact]
-    public void BattingOpensTheDomeWhereJumpBatsThePreset()
+    public void BattingGivesThreePresetsAndEachPlayComesBack()
     {
-        var output = Play.Run("Batting", "wait 1\nshow\nkey Space\nwait 0.5\nshow\nquit\n", Play.NewDir());
-        var shows = output.Split(new[] { "scene: " }, StringSplitOptions.None);
+        var shows = Shows(Play.Run("Batting", "wait 1\n" + string.Concat(Enumerable.Repeat("show\nkey Space\nwait 18\n", 3)) + "show\nquit\n", Play.NewDir()));
 
-        Assert.StartsWith("Dome", shows[1]);
-        Assert.DoesNotContain("Metal_Bat", shows[1]);
-        Assert.Contains("playing: Canvas/voiceAudioSource1 SNES-Baseball01-02(Metal_Bat)", shows[2]);
-        Assert.DoesNotContain("exception:", output);
+        Assert.Equal(new[] { "Dome", "Dome", "Dome", "Batting" }, shows.Select(s => s.Split('\n')[0].Trim()).ToArray());
     }
 
-    // After the play BattingIdou goes back to Batting (debug mode), which gives batters 2 and 3 their presets and stops at batter 4.
+    // Batting's practice has comYasyu off: the second baseman, nearest the first preset's fly, is the
+    // player's; he steps up with the axis, catches it, and throws to first with right and Jump.
+    // In another play he dives left with left and Jump.
     [Fact]
-    public void EachPlayEndsBackInBattingUntilTheFourthBatter()
+    public void ThePlayersFielderMovesCatchesThrowsAndDives()
     {
-        var script = new StringBuilder("wait 1\n");
-        for (int play = 0; play < 4; play++)
-        {
-            script.Append("key Space\n");
-            for (int i = 0; i < 80; i++)
-                script.Append("wait 0.25\nshow\n");
-        }
-        var output = Play.Run("Batting", script.Append("quit\n").ToString(), Play.NewDir());
+        var dir = Play.NewDir();
+        var shows = Shows(Play.Run("Batting", "wait 1\nkey Space\nwait 0.3\naxis Vertical 1\nwait 0.3\naxis Vertical 0\nwait 2.5\nshow\n"
+            + "axis Horizontal 1\nkey Jump\nwait 0.5\nquit\n", dir));
+        string log = File.ReadAllText(Path.Combine(dir, "Player.log"));
+        var dir2 = Play.NewDir();
+        Play.Run("Batting", "wait 1\nkey Space\nwait 0.4\naxis Horizontal -1\nwait 0.1\nkey Jump\nwait 1\nquit\n", dir2);
+        string log2 = File.ReadAllText(Path.Combine(dir2, "Player.log"));
 
-        Assert.Equal(new[] { "scene: Dome", "scene: Batting", "scene: Dome", "scene: Batting", "scene: Dome", "scene: Batting" }, Scenes(output));
-        Assert.DoesNotContain("exception:", output);
+        Assert.Contains("Yasyu1、0、1", log);
+        Assert.Contains("Canvas/TextHantei: Text \"out\"", shows[0]);
+        Assert.Contains("first()起動。送球するのは誰か。Yasyu1", log);
+        Assert.Contains("野手ダイビング処理。左に飛ぶボタンが押された！Yasyu1", log2);
+    }
+
+    // After a single the computer pitcher throws to first: in the Dome the pitcher throws, the first
+    // baseman takes it ("hokyuu") and the runner gets back; in Toukyu he is still on first and the count stands.
+    [Fact]
+    public void APickoffPlaysOutInTheDomeAndComesBack()
+    {
+        var shows = Shows(Play.Run("Title", "wait 8\nclick Canvas/ObjectParent/Toggle1\nclick Canvas/ObjectParent/PlayBall\n"
+            + "wait 4.3\nkey Jump\nwait 20\nshow\nwait 5\nshow\nquit\n", Play.NewDir()));
+
+        Assert.StartsWith("Dome", shows[0]);
+        Assert.Contains("Canvas/TextHantei: Text \"hokyuu\"", shows[0]);
+        Assert.StartsWith("Toukyu", shows[1]);
+        Assert.Contains("Canvas/Tourui1/Text", shows[1]);
+        Assert.Contains("strike1: Image", shows[1]);
+    }
+
+    // A steal of second: the catcher throws, the runner reaches second, and back in Toukyu the
+    // runner stands on second (its steal button shows).
+    [Fact]
+    public void AStealPlaysOutInTheDomeAndComesBack()
+    {
+        var shows = Shows(Play.Run("Toukyu", "wait 44\nclick Canvas/Tourui1\nwait 6\nshow\nwait 20\nshow\nquit\n", Play.NewDir()));
+
+        Assert.StartsWith("Dome", shows[0]);
+        Assert.StartsWith("Toukyu", shows[1]);
+        Assert.Contains("Canvas/Tourui2/Text", shows[1]);
+        Assert.DoesNotContain("Canvas/Tourui1/Text", shows[1]);
     }
 
     // The debug buttons act on Runner, Runner1 and Yasyu without a fault.

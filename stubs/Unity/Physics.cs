@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine's 2D physics, plain: bodies move by their velocity, axis-aligned boxes overlap,
-// OnTriggerStay2D for overlapping colliders, Physics2D.CircleCast from the same overlap test.
+// OnTriggerStay2D for overlapping colliders, Physics2D.CircleCast from the same overlap test; a dynamic body with a
+// solid collider is pushed out of another object's solid collider and bounces by the larger bounciness.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,6 +30,9 @@ namespace UnityEngine
     public class Collider2D : Behaviour
     {
         public Vector2 offset { get; set; }
+        public bool isTrigger { get; set; }
+        // Host side: the bounciness of the collider's physics material.
+        public float bounciness { get; set; }
         internal virtual Vector2 Size => Vector2.zero;
 
         // World box: centre and half size, from the transform's position and scale.
@@ -89,6 +93,17 @@ namespace UnityEngine
 
     public static class Physics2D
     {
+        // The layer collision matrix: all layers collide until a pair is ignored.
+        static readonly bool[,] ignored = new bool[32, 32];
+
+        public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore = true)
+        {
+            ignored[layer1, layer2] = ignore;
+            ignored[layer2, layer1] = ignore;
+        }
+
+        static bool Ignored(Collider2D a, Collider2D b) => ignored[a.gameObject.layer, b.gameObject.layer];
+
         static List<Collider2D> Colliders() => Engine.objects
             .Where(g => !g.destroyed && g.activeInHierarchy)
             .SelectMany(g => g.components.OfType<Collider2D>())
@@ -109,6 +124,36 @@ namespace UnityEngine
             return new RaycastHit2D();
         }
 
+        // Pushes a dynamic body's solid collider out of other objects' solid colliders along the shallower axis;
+        // the velocity into the collider is reversed times the larger bounciness.
+        static void Solid(Rigidbody2D rb)
+        {
+            var own = rb.gameObject.components.OfType<Collider2D>().FirstOrDefault(c => c.enabled && !c.isTrigger);
+            if (own == null) return;
+            foreach (var c in Colliders())
+            {
+                if (c.isTrigger || c.gameObject == rb.gameObject || Ignored(own, c) || !own.Overlaps(c)) continue;
+                own.Box(out var c1, out var h1);
+                c.Box(out var c2, out var h2);
+                float px = h1.x + h2.x - Math.Abs(c1.x - c2.x), py = h1.y + h2.y - Math.Abs(c1.y - c2.y);
+                float e = Math.Max(own.bounciness, c.bounciness);
+                Vector2 v = rb.velocity;
+                if (py <= px)
+                {
+                    float sy = c1.y >= c2.y ? 1 : -1;
+                    rb.transform.position += new Vector3(0, sy * py, 0);
+                    if (v.y * sy < 0) v.y = -v.y * e;
+                }
+                else
+                {
+                    float sx = c1.x >= c2.x ? 1 : -1;
+                    rb.transform.position += new Vector3(sx * px, 0, 0);
+                    if (v.x * sx < 0) v.x = -v.x * e;
+                }
+                rb.velocity = v;
+            }
+        }
+
         // One physics step: move the bodies, then OnTriggerStay2D for each overlapping pair.
         internal static void Step()
         {
@@ -124,13 +169,14 @@ namespace UnityEngine
                 if ((rb.constraints & RigidbodyConstraints2D.FreezePositionY) != 0) v.y = 0;
                 rb.velocity = v;
                 go.transform.position += new Vector3(v.x * dt, v.y * dt, 0);
+                if (rb.bodyType == RigidbodyType2D.Dynamic) Solid(rb);
             }
             var cols = Colliders();
             for (int i = 0; i < cols.Count; i++)
                 for (int j = i + 1; j < cols.Count; j++)
                 {
                     Collider2D a = cols[i], b = cols[j];
-                    if (a.gameObject == b.gameObject || !a.Overlaps(b)) continue;
+                    if (a.gameObject == b.gameObject || Ignored(a, b) || !a.Overlaps(b)) continue;
                     Engine.SendToObject(a.gameObject, "OnTriggerStay2D", b);
                     Engine.SendToObject(b.gameObject, "OnTriggerStay2D", a);
                 }
