@@ -103,13 +103,10 @@ public class ScoreBoard : MonoBehaviour
             UnityEngine.Debug.Log("この打順のバッターの名前は。" + myTeamRunner1);
             //オーダーの一段目の人。
 
-            // The player file is written with its own password. "noFileMei" marks a slot with no file.
-            if (playerFileMei != "noFileMei")
-            {
-                QsSettings.Password = "8X4+N/ntEOj5sRQ9";
-                var loadTestType = CI.QuickSave.QuickSaveReader.Create(DropDownManager.fileMeiList1, QsSettings);
-                imagePath = loadTestType.Read<string>("ImagePath");
-            }
+            // The player file is written with its own password.
+            QsSettings.Password = "8X4+N/ntEOj5sRQ9";
+            var loadTestType = CI.QuickSave.QuickSaveReader.Create(DropDownManager.fileMeiList1, QsSettings);
+            imagePath = loadTestType.Read<string>("ImagePath");
         }
 
     }
