@@ -146,6 +146,11 @@ public partial class ZentaiController : MonoBehaviour
         if (ballOneBound && ballCtrl.dakyuuUtta && !goroCatch && !flyCatch && !goroWoOu)
         {
             goroWoOu = true;
+            // shinRuiGimu1..3 (the runners bound to advance, which RunnerController never stops on the way; set by nothing):
+            // the runner on first, and the one on second or third while every base behind him is held.
+            shinRuiGimu1 = kakuteiRui1;
+            shinRuiGimu2 = kakuteiRui1 != 0 ? kakuteiRui2 : 0;
+            shinRuiGimu3 = shinRuiGimu2 != 0 ? kakuteiRui3 : 0;
             GoroGo1yobi();
             GoroGo2yobi();
             GoroGo3yobi();
@@ -195,6 +200,24 @@ public partial class ZentaiController : MonoBehaviour
 
         // shinGouMachi, set by RunnerController when the batter-runner waits short of first.
         if (shinGouMachi) ShingouMachiOut();
+
+        // A force out on a fair grounder: yasyu1st..4th 2 (set by Yasyu: the fielder holding the ball stands on that base;
+        // at home RunnerController marks it mattaKedoOut) before the runner bound there (the batter to first, shinRuiGimu1..3
+        // on) has touched it (his miKakuteiRui): he is out (17, as ShingouMachiOut) and not given the base (imaNoHanteiOutDare).
+        if (goroWoOu && dai1Hantei == "fair")
+        {
+            int[] mochi = { yasyu1st, yasyu2nd, yasyu3rd, yasyu4th };
+            int[] gimu = { hontouNoDajyun, shinRuiGimu1, shinRuiGimu2, shinRuiGimu3 };
+            for (int rui = 1; rui <= 4; rui++)
+            {
+                if (mochi[rui - 1] != 2 || gimu[rui - 1] == 0) continue;
+                var r = Runners()[gimu[rui - 1] - 1];
+                if (r.miKakuteiRui >= rui || r.baseCounter == 16 || r.baseCounter == 17 || r.baseCounter == 25) continue;
+                r.baseCounter = 17;
+                imaNoHanteiOutDare = r.runnerNo;
+                outCount++;
+            }
+        }
 
         // An out (outCount up) shows as the call; outCount 3 is the third out (hontouHa3out): the runners and the bases are reset; once (runnerResetOK).
         if (outCount > outCountMae) imaNoHantei = "out";

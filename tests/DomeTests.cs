@@ -81,6 +81,26 @@ public class DomeTests
         Assert.DoesNotContain("Canvas/Tourui1/Text", shows[1]);
     }
 
+    // The player pitches in Toukyu; at the 37th pitch, with the bases full and one out, the computer's batter grounds
+    // to the first baseman, who takes the ball back to the bag before the batter gets there: a force out, the call is
+    // out, and Toukyu shows two outs.
+    [Fact]
+    public void AGrounderWithTheBasesFullEndsInAForceOut()
+    {
+        string script = "";
+        foreach (var pitch in ("S 1.0,LeftArrow 1.0,UpArrow 1.0,D 1.2,DownArrow 1.0,A 1.1,UpArrow 1.0,DownArrow 1.0,UpArrow 1.1,RightArrow 1.0,"
+            + "RightArrow 1.2,W 1.2,A 1.1,DownArrow 1.1,W 1.2,UpArrow 1.0,A 1.0,D 1.0,DownArrow 1.1,LeftArrow 1.1,UpArrow 1.2,D 1.1,"
+            + "S 1.2,UpArrow 1.2,UpArrow 1.0,RightArrow 1.0,LeftArrow 1.2,DownArrow 1.0,W 1.2,W 1.2,DownArrow 1.0,LeftArrow 1.1,"
+            + "D 1.1,RightArrow 1.0,A 1.2,W 1.2").Split(','))
+            script += "key " + pitch.Replace(" ", "\nkey Space\nwait ") + "\nkey Space\nwait 5\nshow\nwait 5\nshow\nwait 5\nshow\n";
+        var shows = Shows(Play.Run("Toukyu", script + "key W\nkey Space\nwait 1.0\nkey Space\nwait 6\nshow\nwait 3\nshow\nquit\n", Play.NewDir()));
+
+        Assert.StartsWith("Dome", shows[108]);
+        Assert.Contains("Canvas/TextHantei: Text \"out\"", shows[108]);
+        Assert.StartsWith("Toukyu", shows[109]);
+        Assert.Contains("out2: Image", shows[109]);
+    }
+
     // The debug buttons act on Runner, Runner1 and Yasyu without a fault.
     [Fact]
     public void DebugButtonsWork()
