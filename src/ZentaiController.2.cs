@@ -219,6 +219,27 @@ public partial class ZentaiController : MonoBehaviour
             }
         }
 
+        // comYasyu with a fair grounder fielded (goroCatch, dai1Hantei): the fielder holding it (genzaiYasyu, his ballCatch, not
+        // yet throwing: soukyuuKaishi), not the first baseman (konoRuiNiMukaeSyubiNoAto 1, who takes it to first himself), throws
+        // once (yasyuNiSirei), as Kensei does, to a base a fielder covers (yasyu1st/yasyu3rd 1: there; konoRuiNiMukae: on his way)
+        // before the runner bound there has touched it (miKakuteiRui) or is out (17): third for the runner forced there
+        // (shinRuiGimu2), except by the third baseman (3, who takes it there himself), else first for the batter (hontouNoDajyun).
+        // The baseman there catches it and the force out above calls it.
+        if (comYasyu && !yasyuNiSirei && goroCatch && dai1Hantei == "fair" && genzaiYasyu != 0)
+        {
+            var y = Yasyus()[genzaiYasyu - 1];
+            var b = Runners()[hontouNoDajyun - 1];
+            var g = shinRuiGimu2 != 0 ? Runners()[shinRuiGimu2 - 1] : null;
+            bool ichirui = (yasyu1st == 1 || Yasyus().Any(f => f.konoRuiNiMukae == 1)) && b.miKakuteiRui < 1 && b.baseCounter != 17;
+            bool sanrui = (yasyu3rd == 1 || Yasyus().Any(f => f.konoRuiNiMukae == 3)) && y.konoRuiNiMukaeSyubiNoAto != 3
+                && g != null && g.miKakuteiRui < 3 && g.baseCounter != 17;
+            if (y.ballCatch && !y.soukyuuKaishi && y.konoRuiNiMukaeSyubiNoAto != 1 && (ichirui || sanrui))
+            {
+                y.Invoke(sanrui ? "third" : "first", 0.25f);
+                yasyuNiSirei = true;
+            }
+        }
+
         // An out (outCount up) shows as the call; outCount 3 is the third out (hontouHa3out): the runners and the bases are reset; once (runnerResetOK).
         if (outCount > outCountMae) imaNoHantei = "out";
         outCountMae = outCount;
