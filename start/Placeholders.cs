@@ -79,4 +79,45 @@ static partial class Scenes
         WithText("Text", button.gameObject);
         return button;
     }
+
+    // Sets a serialized field by name, private ones too, as the Inspector does.
+    public static void SetField(Component c, string field, object value)
+    {
+        c.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(c, value);
+    }
+
+    // Sets a button's label (its child Text) and returns it.
+    public static Text Label(Button button, string text)
+    {
+        var label = button.GetComponentInChildren<Text>();
+        label.text = text;
+        return label;
+    }
+
+    // A warning window (KeikokuWindow or KeikokuWindow2): its text, Yes/No buttons with labels, and front panel.
+    public static GameObject Keikoku(string name, GameObject parent)
+    {
+        var window = Obj(name, parent);
+        Component keikoku;
+        Button yes, no;
+        if (name == "KeikokuWindow")
+        {
+            var k = window.AddComponent<KeikokuWindow>();
+            yes = Button("Yes", window, k.onYesClick);
+            no = Button("No", window, k.onNoClick);
+            keikoku = k;
+        }
+        else
+        {
+            var k = window.AddComponent<KeikokuWindow2>();
+            yes = Button("Yes", window, k.onYesClick);
+            no = Button("No", window, k.onNoClick);
+            keikoku = k;
+        }
+        SetField(keikoku, "yesButton", yes);
+        SetField(keikoku, "noButton", no);
+        SetField(keikoku, "frontPanel", WithImage("frontPanel", window));
+        Fill(keikoku);
+        return window;
+    }
 }

@@ -80,8 +80,8 @@ static partial class Scenes
         var boundBat = boundBatGo.AddComponent<BoundBaseballBat>();
 
         toumei.target2 = boundGo.transform;
-        SetPrivate(toumei, "spriteKage", kageRenderer);
-        SetPrivate(toumei, "spriteBall", ballRenderer);
+        SetField(toumei, "spriteKage", kageRenderer);
+        SetField(toumei, "spriteBall", ballRenderer);
         toumei.fenceLayer = 1 << FenceLayer;
         bound.ballshadowLayer = 1 << ShadowLayer;
         kage.target3 = toumeiGo.transform;
@@ -163,8 +163,8 @@ static partial class Scenes
             y.target3 = toumeiGo.transform;
             y.target5 = boundYasyuGo.transform;
             y.target6 = boundYasyu2Go.transform;
-            SetPrivate(y, "spriteKage", kageRenderer);
-            SetPrivate(y, "spriteBall", ballRenderer);
+            SetField(y, "spriteKage", kageRenderer);
+            SetField(y, "spriteBall", ballRenderer);
             y.targetObject1 = cover1;
             y.targetObject2 = cover2;
             y.targetObject3 = cover3;

@@ -12,8 +12,8 @@ static partial class Scenes
         var selectButton = Button("SelectImageButton", canvas, () => ods.ClickOpenImageButton());
         var select = selectButton.gameObject;
         ods = select.AddComponent<OpenDialogSaveLoad>();
-        ods.textImage = TeamLabel(selectButton, "Select face picture");
-        TeamField(ods, "Canvas", canvas);
+        ods.textImage = Label(selectButton, "Select face picture");
+        SetField(ods, "Canvas", canvas);
 
         // The face picture, as the scene shows it before one is chosen; Reset puts it back.
         var face = Resources.Load<Texture2D>("NewPlayer410x410");
@@ -22,7 +22,7 @@ static partial class Scenes
         var reset = Button("ResetButton", canvas, null);
         reset.onClick.AddListener(reset.gameObject.AddComponent<Reset>().ResetImage);
         reset.GetComponent<Reset>().motonoTexture = face;
-        ods.textImageDelete = TeamLabel(reset, "Delete face picture");
+        ods.textImageDelete = Label(reset, "Delete face picture");
 
         Obj("NameInputField", canvas).AddComponent<InputField>();
 
@@ -35,7 +35,7 @@ static partial class Scenes
                 : i == 2 ? new List<string> { "Right", "Left" }
                 : i == 7 ? new List<string> { "Short", "Long" } : ratings);
             dropdown.onValueChanged.AddListener(v => ods.OnDropdownChanged());
-            TeamField(ods, "dropdown" + i, dropdown);
+            SetField(ods, "dropdown" + i, dropdown);
         }
 
         // Music and voices: the button's click opens the dialog, SelectSoundNow tells which slot.
@@ -44,18 +44,18 @@ static partial class Scenes
         for (int i = 0; i < 4; i++)
         {
             var button = Button("SelectButton (" + sounds[i] + ")", canvas, ods.ClickOpenSoundButton);
-            TeamField(button.gameObject.AddComponent<SelectSoundNow>(), "thisSelectSound", button.gameObject);
-            TeamField(ods, soundLabels[i], TeamLabel(button, sounds[i]));
+            SetField(button.gameObject.AddComponent<SelectSoundNow>(), "thisSelectSound", button.gameObject);
+            SetField(ods, soundLabels[i], Label(button, sounds[i]));
         }
         var play = Button("PlayButton1", canvas, null);
         play.onClick.AddListener(play.gameObject.AddComponent<OngakuSaisei>().Play);
-        ods.textPlay1 = TeamLabel(play, "Play");
+        ods.textPlay1 = Label(play, "Play");
         play = Button("PlayButton2", canvas, null);
         play.onClick.AddListener(play.gameObject.AddComponent<OngakuSaisei>().Play2);
-        ods.textPlay2 = TeamLabel(play, "Play");
+        ods.textPlay2 = Label(play, "Play");
         play = Button("PlayButton3", canvas, null);
         play.onClick.AddListener(play.gameObject.AddComponent<OngakuSaisei>().Play3);
-        ods.textPlay3 = TeamLabel(play, "Play");
+        ods.textPlay3 = Label(play, "Play");
 
         // The pitch-type arrows, named as KyusyuSentakuClick compares them, each the Renderer its field colours.
         var arrows = new[] {
@@ -67,17 +67,17 @@ static partial class Scenes
         for (int i = 0; i < arrows.Length; i += 2)
         {
             var arrow = Obj(arrows[i]);
-            TeamField(ods, arrows[i + 1], arrow.AddComponent<SpriteRenderer>());
-            TeamField(arrow.AddComponent<KyusyuSentakuClick>(), "thisKyuSyu", arrow);
+            SetField(ods, arrows[i + 1], arrow.AddComponent<SpriteRenderer>());
+            SetField(arrow.AddComponent<KyusyuSentakuClick>(), "thisKyuSyu", arrow);
         }
 
-        ods.textSave = TeamLabel(Button("SaveButton", canvas, canvas.AddComponent<SaveClick>().Save), "Save and return");
-        TeamLabel(Button("LoadButton", canvas, canvas.AddComponent<LoadClick>().Load), "Load");
-        ods.textDelete = TeamLabel(Button("DeleteButton", canvas, canvas.AddComponent<DeleteClick>().Delete), "Delete this player");
-        ods.textDontSave = TeamLabel(Button("ReturnButton", canvas, canvas.AddComponent<ReturnClick>().Return), "Return without saving");
+        ods.textSave = Label(Button("SaveButton", canvas, canvas.AddComponent<SaveClick>().Save), "Save and return");
+        Label(Button("LoadButton", canvas, canvas.AddComponent<LoadClick>().Load), "Load");
+        ods.textDelete = Label(Button("DeleteButton", canvas, canvas.AddComponent<DeleteClick>().Delete), "Delete this player");
+        ods.textDontSave = Label(Button("ReturnButton", canvas, canvas.AddComponent<ReturnClick>().Return), "Return without saving");
 
-        ods.KeikokuWindow = TeamKeikoku("KeikokuWindow", canvas);
-        ods.KeikokuWindow2 = TeamKeikoku("KeikokuWindow2", canvas);
+        ods.KeikokuWindow = Keikoku("KeikokuWindow", canvas);
+        ods.KeikokuWindow2 = Keikoku("KeikokuWindow2", canvas);
         Fill(ods);
         ods.KeikokuWindow.SetActive(false);
         ods.KeikokuWindow2.SetActive(false);

@@ -1,6 +1,5 @@
 // The Title scene's setup.
 using System.Collections.Generic;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -8,12 +7,6 @@ static partial class Scenes
 {
     static void Title()
     {
-        // Sets a serialized field by name, as the Inspector does.
-        void Set(Component c, string field, object value)
-        {
-            c.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(c, value);
-        }
-
         var canvas = Obj("Canvas");
         var ddm = canvas.AddComponent<TitleDropDownManager>();
 
@@ -37,38 +30,28 @@ static partial class Scenes
             var dd = go.AddComponent<Dropdown>();
             dd.AddOptions(new List<string> { "Select", "New Team" });
             dd.onValueChanged.AddListener(v => ddm.ChangeTeam());
-            Set(go.AddComponent<TitleDropDownClick>(), "thisDropDown", go);
-            Set(ddm, "dropdown" + i, dd);
+            SetField(go.AddComponent<TitleDropDownClick>(), "thisDropDown", go);
+            SetField(ddm, "dropdown" + i, dd);
 
             var raw = Obj("RawImage" + i, menu);
-            Set(ddm, "output" + i, raw.AddComponent<RawImage>());
+            SetField(ddm, "output" + i, raw.AddComponent<RawImage>());
             if (i <= 6)
-                Set(raw.AddComponent<TitleImageClick>(), "thisRawImage", raw);
+                SetField(raw.AddComponent<TitleImageClick>(), "thisRawImage", raw);
         }
         for (int i = 1; i <= 8; i++)
-            Set(ddm, "toggle" + i, Obj("Toggle" + i, menu).AddComponent<Toggle>());
+            SetField(ddm, "toggle" + i, Obj("Toggle" + i, menu).AddComponent<Toggle>());
 
         // League table.
         for (int i = 1; i <= 36; i++)
-            Set(ddm, "text" + i, WithText("text" + i, canvas));
+            SetField(ddm, "text" + i, WithText("text" + i, canvas));
 
         var frontPanel = WithImage("frontPanel", canvas);
         ddm.frontPanel = frontPanel;
 
         // The two dialogs start hidden; their Yes/No buttons call onYesClick/onNoClick.
-        var kw = Obj("KeikokuWindow", canvas);
-        var kwc = kw.AddComponent<KeikokuWindow>();
-        kwc.frontPanel = frontPanel;
-        kwc.yesButton = Button("Yes", kw, kwc.onYesClick);
-        kwc.noButton = Button("No", kw, kwc.onNoClick);
-        Fill(kwc);
+        var kw = Keikoku("KeikokuWindow", canvas);
         kw.SetActive(false);
-        var kw2 = Obj("KeikokuWindow2", canvas);
-        var kwc2 = kw2.AddComponent<KeikokuWindow2>();
-        kwc2.frontPanel = frontPanel;
-        kwc2.yesButton = Button("Yes", kw2, kwc2.onYesClick);
-        kwc2.noButton = Button("No", kw2, kwc2.onNoClick);
-        Fill(kwc2);
+        var kw2 = Keikoku("KeikokuWindow2", canvas);
         kw2.SetActive(false);
         ddm.KeikokuWindow = kw;
         ddm.KeikokuWindow2 = kw2;

@@ -74,7 +74,7 @@ static partial class Scenes
         {
             var go = WithImage(lamp, null);
             go.SetActive(false);
-            SetPrivate(vs, lamp, go);
+            SetField(vs, lamp, go);
         }
         Fill(vs);
 
@@ -182,9 +182,9 @@ static partial class Scenes
         steals[2].onClick.AddListener(steals[2].gameObject.AddComponent<Tourui3Click>().TouruiClick3);
         foreach (var steal in steals)
             steal.gameObject.SetActive(false);
-        SetPrivate(dasyaCtrl, "tourui1", steals[0].gameObject);
-        SetPrivate(dasyaCtrl, "tourui2", steals[1].gameObject);
-        SetPrivate(dasyaCtrl, "tourui3", steals[2].gameObject);
+        SetField(dasyaCtrl, "tourui1", steals[0].gameObject);
+        SetField(dasyaCtrl, "tourui2", steals[1].gameObject);
+        SetField(dasyaCtrl, "tourui3", steals[2].gameObject);
         Fill(dasyaCtrl);
 
         var bases = new[] { Obj("FirstBase"), Obj("SecondBase"), Obj("ThirdBase"), Obj("HomeBase") };
@@ -204,11 +204,5 @@ static partial class Scenes
         }
 
         canvas.SetActive(true);
-    }
-
-    // A private [SerializeField] reference, as the Inspector sets it.
-    static void SetPrivate(Component c, string field, object value)
-    {
-        c.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(c, value);
     }
 }
