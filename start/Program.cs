@@ -1,4 +1,4 @@
-// The project's start: builds the first scene, then plays it from console commands (see the team contract, "Console").
+// The project's start: builds the first scene, then plays it from console commands (see README.md, "Run").
 using System;
 using System.Globalization;
 using System.Linq;

@@ -1,34 +1,16 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
 
-// The file dialogs are real Windows Forms ones: each test answers its dialog with xdotool on the
-// display that xvfb-run gives the test run.
+// The file dialogs are real Windows Forms ones: each test answers its dialog (see Dialog.cs).
 public class FileBrowserTests
 {
-    static void Xdotool(string args)
-    {
-        using (var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true }))
-        {
-            if (!p.WaitForExit(30000))
-            {
-                p.Kill();
-                throw new TimeoutException("xdotool " + args);
-            }
-        }
-    }
-
     // Runs SCRIPT in the FileBrowser scene and types PATH into the dialog named TITLE.
     static string RunAnswering(string script, string dir, string title, string path)
     {
         var run = Task.Run(() => Play.Run("FileBrowser", script, dir));
-        Xdotool("search --sync --name \"" + title + "\" windowfocus");
-        Thread.Sleep(1000);
-        Xdotool("type --delay 20 \"" + path + "\"");
-        Xdotool("key Return");
+        Dialog.Answer(title, path);
         return run.Result;
     }
 

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Diagnostics;
-using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -77,7 +75,7 @@ public class TeamTests
         Assert.Equal(1, Saves(dir)); // only the team file is left
     }
 
-    // The file dialogs are real Windows Forms ones, answered with xdotool on the test run's display.
+    // The file dialogs are real Windows Forms ones, answered as in Dialog.cs.
     [Fact]
     public void ChosenPictureMusicAndVoiceShowPlayAndAreKept()
     {
@@ -94,9 +92,9 @@ public class TeamTests
             + "click Canvas/SelectButton (Personal Music)\nwait 1\nclick Canvas/SelectButton (Random Voice 1)\nwait 1\nshow\n"
             + "click Canvas/SaveButton\nwait 1\nclick Canvas/RawImage1\nwait 1\nclick Canvas/PlayButton1\nwait 1\nshow\n"
             + "click Canvas/ResetButton\nshow\nquit\n", dir));
-        Answer("Image", Path.Combine(dir, "face.png"));
-        Answer("Sound", Path.Combine(dir, "song.wav"));
-        Answer("Sound", Path.Combine(dir, "voice.wav"));
+        Dialog.Answer("Image", Path.Combine(dir, "face.png"));
+        Dialog.Answer("Sound", Path.Combine(dir, "song.wav"));
+        Dialog.Answer("Sound", Path.Combine(dir, "voice.wav"));
         var output = run.Result;
 
         var shows = output.Split(new[] { "scene: " }, StringSplitOptions.None);
@@ -108,25 +106,5 @@ public class TeamTests
         }
         Assert.Contains("Canvas/NameInputField: InputField \"Hana\"", shows[2]);
         Assert.Contains("Canvas/output: RawImage NewPlayer410x410", shows[3]);
-    }
-
-    // Types PATH into the file dialog titled TITLE and presses Return.
-    static void Answer(string title, string path)
-    {
-        string window = Xdotool("search --sync --name \"^" + title + "$\"").Split('\n')[0].Trim();
-        Thread.Sleep(1000);
-        Xdotool("type --window " + window + " --delay 20 \"" + path + "\"");
-        Xdotool("key --window " + window + " Return");
-        Thread.Sleep(1000);
-    }
-
-    static string Xdotool(string args)
-    {
-        using (var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true }))
-        {
-            if (!p.WaitForExit(60000))
-                p.Kill();
-            return p.StandardOutput.ReadToEnd();
-        }
     }
 }
