@@ -6,6 +6,10 @@ using System.Threading;
 // xvfb-run gives the test run.
 public static class Dialog
 {
+    // The classes that answer dialogs share this collection, so that they run one at a time:
+    // two dialogs open at once would take each other's focus and keys.
+    public const string Collection = "File dialogs";
+
     static string Xdotool(string args)
     {
         using (var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true }))

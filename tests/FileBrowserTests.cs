@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Xunit;
 
 // The file dialogs are real Windows Forms ones: each test answers its dialog (see Dialog.cs).
+[Collection(Dialog.Collection)]
 public class FileBrowserTests
 {
     // Runs SCRIPT in the FileBrowser scene and types PATH into the dialog named TITLE.

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Xunit;
 
 // The team editor (Team) and the player maker (Making), played from the title.
+[Collection(Dialog.Collection)]
 public class TeamTests
 {
     // Title: an empty slot's icon opens the Team scene for a new team; its default lineup has every position.
