@@ -85,6 +85,7 @@ public class BallToumei : MonoBehaviour
 
 			//変数操作
 			kageMoving = true;
+			dakyuGensokuTeishiOK = false;
 			ballCtrl.goShootClick = false;
 		}
 
@@ -251,7 +252,7 @@ public class BallToumei : MonoBehaviour
 					fenceNoNew = 6;
 					angleZplus = 282f;
 				}
-				else if(angleZplus <= 0f && transform.localPosition.x > -207.0216f && transform.localPosition.x <= 207.0216f && transform.localPosition.y < -301.65723f)
+				else if(transform.localPosition.x > -207.0216f && transform.localPosition.x <= 207.0216f && transform.localPosition.y < -301.65723f)
 				{
 					Debug.Log("バックネットフェンス中央");
 					// Mirror about the vertical: angleZ -80 gives angleZplus 160 and a new angle
