@@ -181,6 +181,7 @@ public class BallToumei2 : MonoBehaviour
 		var rb = GetComponent<Rigidbody2D>();
 		rb.velocity = Vector2.zero;
 		gensoku = 0.9999f;
+		dakyuGensokuTeishiOK = false;
 		Debug.Log("減速率元に戻った。");
 		kageMoving = false;
 	}
