@@ -707,15 +707,22 @@ public partial class DropDownManager : MonoBehaviour
 
                 // The file name is Base64 of a UTF-16 ("Unicode") string, with '/' stored as '_'
                 // so that it is allowed in a file name. Both replacements must match how the files
-                // are written. A name that is not valid Base64 throws a FormatException here and
-                // stops Start.
+                // are written. A name that is not valid Base64 throws a FormatException here, and
+                // that file is skipped.
                 string base64name = f.Name.Replace(".json", "");
                 Debug.Log(".json削除後のbase64namaeは" + base64name);
 
                 // Replace(".json", "") removes every ".json" in the name, not only the extension.
                 base64name = base64name.Replace('_', '/');
 
-                fileName = Encoding.Unicode.GetString(Convert.FromBase64String(base64name));
+                try
+                {
+                    fileName = Encoding.Unicode.GetString(Convert.FromBase64String(base64name));
+                }
+                catch (FormatException)
+                {
+                    continue;
+                }
 
                 Debug.Log("元に戻した直後のfileNameは" + fileName);
 

@@ -409,11 +409,19 @@ public partial class TitleDropDownManager : MonoBehaviour
 			Debug.Log(".json削除後のbase64namaeは" + base64namae);
 			// Saved file names use Base64 with '/' swapped for '_', because '/' cannot appear in a
 			// file name. Swapping it back is required before decoding. Every .json file found must
-			// follow this naming. Any other name makes FromBase64String throw, and the rest of
-			// Start does not run.
+			// follow this naming. Any other name makes FromBase64String throw, and that file is
+			// skipped.
 			base64namae = base64namae.Replace('_', '/');
 
-			byte[] decodedBytes = System.Convert.FromBase64String(base64namae);
+			byte[] decodedBytes;
+			try
+			{
+				decodedBytes = System.Convert.FromBase64String(base64namae);
+			}
+			catch (System.FormatException)
+			{
+				continue;
+			}
 			// The name bytes are decoded as UTF-16 (Encoding.Unicode), so the saving side must
 			// encode with the same encoding. Otherwise the text comes out garbled without any
 			// error.

@@ -59,6 +59,8 @@ public class TeamTests
     public void MadePlayerJoinsEveryDropdownOpensAsSavedAndCanBeDeleted()
     {
         var dir = Play.NewDir();
+        // A .json whose name is not a save name is passed over.
+        File.WriteAllText(Path.Combine(dir, "notes.json"), "{}");
         var output = Play.Run("Title", NewPlayer + "type NameInputField Taro\nchoose Canvas/Dropdown1 1\nchoose Canvas/Dropdown4 6\n"
             + "click Canvas/SelectImageButton/toggleBunt\nclick YajirushiHidari1\nclick Canvas/SaveButton\nwait 1\n"
             + "choose Canvas/Dropdown2 2\nshow\nclick Canvas/RawImage2\nwait 1\nshow\n"

@@ -16,6 +16,8 @@ public class TitleTests
         string root = Convert.ToBase64String(Encoding.Unicode.GetBytes("Ab_team")).Replace('/', '_');
         Directory.CreateDirectory(Path.Combine(dir, "QuickSave"));
         File.WriteAllText(Path.Combine(dir, "QuickSave", root + ".json"), "");
+        // A .json whose name is not a save name is passed over.
+        File.WriteAllText(Path.Combine(dir, "notes.json"), "{}");
 
         var output = Play.Run("Title", "show\nwait 6\nshow\nchoose " + Menu + "Dropdown5 3\nchoose " + Menu + "Dropdown4 2\nshow\nquit\n", dir);
         var shows = output.Split(new[] { "scene: Title" }, StringSplitOptions.None);
