@@ -346,9 +346,10 @@ public partial class Yasyu : MonoBehaviour {
 		if((syubiIchi==9 && passedTime>teishiTime5 || zentaiCtrl.goroCatch==true || zentaiCtrl.flyCatch==true) || syubiIchi!=9){
 			if(onHuman==true || onHuman2==true || onHuman3==true){
 				// Height window test. Ball height is target2's y plus the offset. It must be below
-				// yasyuTakasa and, with 0.5 of slack, above yasyuHikusa. Standing values are 181.6
-				// and 0. For example, a height of 120 is caught, while a height of 190 is not.
-				if(ballCatch==false && target2.localPosition.y + 329.7304f < yasyuTakasa && target2.localPosition.y + 329.7304f + 0.5f > yasyuHikusa && zentaiCtrl.darekaBallMotteru==false){
+				// yasyuTakasa and, with 0.5 of slack, above yasyuHikusa (the "2" values during a
+				// slot 2 dive). Standing values are 181.6 and 0. For example, a height of 120 is
+				// caught, while a height of 190 is not.
+				if(ballCatch==false && target2.localPosition.y + 329.7304f < (tobu2==true ? yasyuTakasa2 : yasyuTakasa) && target2.localPosition.y + 329.7304f + 0.5f > (tobu2==true ? yasyuHikusa2 : yasyuHikusa) && zentaiCtrl.darekaBallMotteru==false){
 					Debug.Log("フライでキャッチ直前変数チェック。どちらもfalseが条件。" + name + "、" + zentaiCtrl.goroCatch.ToString() + "、" + zentaiCtrl.flyCatch.ToString());
 					Debug.Log("フライでキャッチ直前変数チェック2。zentaiCtrl.ballOneBoundはfalseが条件。" + name + "、" + zentaiCtrl.ballOneBound.ToString());
 					// After one bounce the catch counts as a grounder. Without a bounce it counts

@@ -9,13 +9,14 @@ public class DomeTests
 {
     static string[] Shows(string output) => output.Split(new[] { "scene: " }, StringSplitOptions.None).Skip(1).ToArray();
 
-    // Karafuto's first batter pops the pitch up behind the plate: the catcher takes it on the fly,
-    // the call is out, and the match goes back to Toukyu with one out.
+    // Karafuto's first batter pops the pitch up behind the plate: the ball is too high for the
+    // catcher's dive, he takes it on the fly once he is up again, the call is out, and the match
+    // goes back to Toukyu with one out.
     [Fact]
     public void AFlyBallCaughtIsAnOutAndTheMatchGoesOn()
     {
         var shows = Shows(Play.Run("Title", "wait 8\nclick Canvas/ObjectParent/Toggle1\nclick Canvas/ObjectParent/PlayBall\n"
-            + "wait 4.4\nkey Jump\nwait 3\nshow\nwait 5\nshow\nquit\n", Play.NewDir()));
+            + "wait 4.4\nkey Jump\nwait 4\nshow\nwait 4\nshow\nquit\n", Play.NewDir()));
 
         Assert.StartsWith("Dome", shows[0]);
         Assert.Contains("Canvas/TextHantei: Text \"out\"", shows[0]);
