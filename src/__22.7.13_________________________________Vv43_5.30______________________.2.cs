@@ -51,9 +51,9 @@ public class BoundBaseballBat2 : MonoBehaviour
       Vector3 batPosition = transform.localPosition;
 
       batPosition.x = target2.localPosition.x;
-      // The reset offset is 47.1534, so after a reset the bat sits 6.0212 lower than at start for
-      // the same target2.
-      batPosition.y = target2.localPosition.y - 47.1534f;//このオブジェクトを頑張って引っ張っている。バウンドベースボールバット高さ再設定。
+      // The reset offset is 41.1322, the same as the start offset, so the bat returns to its start
+      // height for the same target2.
+      batPosition.y = target2.localPosition.y - 41.1322f;//このオブジェクトを頑張って引っ張っている。バウンドベースボールバット高さ再設定。
       transform.localPosition = batPosition;
 
       Debug.Log("バウンドベースボールバット高さ再設定。最終的なこのバットの高さは" + batPosition.y);
