@@ -1271,7 +1271,7 @@ public partial class ZentaiController : MonoBehaviour
         Debug.Log("オリジナルの現在野手の画像のパス2。" + imagePathGenzaiYasyu);
 
 
-        Texture _input00000000 = output.texture;
+        Texture textureIn = output.texture;
         // The loaded image is redrawn at 410 by 410 to match the fallback texture's size, whatever
         // its source dimensions.
         Texture2D _output = new Texture2D(410, 410, TextureFormat.RGBA32, false);
@@ -1279,7 +1279,7 @@ public partial class ZentaiController : MonoBehaviour
         // still targets what it did before.
         RenderTexture prev = RenderTexture.active;
         RenderTexture tmp = new RenderTexture(410, 410, 32);
-        Graphics.Blit(_input00000000, tmp);
+        Graphics.Blit(textureIn, tmp);
         RenderTexture.active = tmp;
         // ReadPixels copies from RenderTexture.active, so tmp has to be made active first. Apply
         // then uploads the pixels.
