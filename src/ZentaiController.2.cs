@@ -169,7 +169,7 @@ public partial class ZentaiController : MonoBehaviour
             else if (ballOneBoundBasho == 3 || toumeiCtrl.fenceOver && fenceFoulTrigger) dai1Hantei = "foul";
         }
         // A foul: every runner in play goes back to his confirmed base (18, as FoulButtonClick), and a strike is added
-        // ("ストライクは1つ増え", Dasya.3.cs) short of the third; once.
+        // ("ストライクは1つ増え", Dasya.PitchResult.cs) short of the third; once.
         if (dai1Hantei == "foul" && imaNoHantei != "foul")
         {
             imaNoHantei = "foul";
