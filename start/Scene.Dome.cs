@@ -175,7 +175,7 @@ static partial class Scenes
             y.base2Layer = 1 << Base2Layer;
             y.base3Layer = 1 << Base3Layer;
             y.base4Layer = 1 << Base4Layer;
-            // The base a fielder goes to once the ball is caught with runners on (Yasyu.3.cs, Yasyu.4.cs): only 1 and 3
+            // The base a fielder goes to once the ball is caught with runners on (Yasyu.PlayerInput.cs, Yasyu.MoveAndCatch.cs): only 1 and 3
             // are read, and the code's logs there name the first and the third baseman. ([NonSerialized]: no editor value.)
             if (i == 0 || i == 2) y.konoRuiNiMukaeSyubiNoAto = i + 1;
             Fill(y);
